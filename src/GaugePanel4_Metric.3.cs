@@ -1,0 +1,15 @@
+namespace Peldevio.ApplicationFramework.Generated
+{
+    
+    
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public partial class GaugePanel4_Metric : global::Peldevio.ApplicationFramework.Controls.Controls.Form
+    {
+        
+        private void GaugePanel4_Opened(object sender, global::System.EventArgs e)
+        {
+            
+            Globals.Tags.LastScreen.Value = ((global::Peldevio.ApplicationFramework.Interfaces.VariantValue)(0));
+        }
+    }
+}
