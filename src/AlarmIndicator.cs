@@ -24,7 +24,6 @@ using Peldevio.ApplicationFramework.Tools.TagLogger;
 using Peldevio.ApplicationFramework.Tools.Trend;
 using Peldevio.ApplicationFramework.Tools.Users;
 using Peldevio.ApplicationFramework.Tools.OpcClient;
-using TagLoggerConfig = Peldevio.ApplicationFramework.Generated.TrendConfiguration;
 
 
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 namespace Peldevio.ApplicationFramework.Generated
 {
     /// <summary>Represents the form for the Background screen.</summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         /// <summary>Initializes the contents of this instance.</summary>
@@ -63,12 +62,12 @@ namespace Peldevio.ApplicationFramework.Generated
             m_AnalogNumeric4.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF(PeldevioFontSizeDynamicsSymbols.ConverterEnumLinearSymbol.LinearSymbol)
             , new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF(PeldevioFontSizeDynamicsSymbols.ConverterEnumLinearSymbol.LinearSymbol, "4196d8430d3c401bbff3310e72881252", "0d7c7c1bb292c4fe75a0e131ce55115b")});
-            Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf7 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_AnalogNumeric4.DynamicsCollection[0]);
+            this.linearconvertercf7 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_AnalogNumeric4.DynamicsCollection[0]);
             linearconvertercf7.EndDataValue = 1D;
             linearconvertercf7.EndPropertyValue = 50D;
             linearconvertercf7.StartDataValue = 0D;
             linearconvertercf7.StartPropertyValue = 50D;
-            Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf8 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_AnalogNumeric4.DynamicsCollection[1]);
+            this.linearconvertercf8 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_AnalogNumeric4.DynamicsCollection[1]);
             linearconvertercf8.EndDataValue = 1D;
             linearconvertercf8.EndPropertyValue = 193D;
             linearconvertercf8.StartDataValue = 0D;
@@ -178,12 +177,12 @@ namespace Peldevio.ApplicationFramework.Generated
             Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf3 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text9.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "PressureGroupPsiVeryShort";
             messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = messagelibrarygroupresolver3;
-            Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_Text9.DynamicsCollection[1]);
+            this.linearconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_Text9.DynamicsCollection[1]);
             linearconvertercf9.EndDataValue = 1D;
             linearconvertercf9.EndPropertyValue = 110D;
             linearconvertercf9.StartDataValue = 0D;
             linearconvertercf9.StartPropertyValue = 110D;
-            Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf10 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_Text9.DynamicsCollection[2]);
+            this.linearconvertercf10 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_Text9.DynamicsCollection[2]);
             linearconvertercf10.EndDataValue = 1D;
             linearconvertercf10.EndPropertyValue = 196D;
             linearconvertercf10.StartDataValue = 0D;
@@ -547,7 +546,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_btnRussian.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             m_btnRussian.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF()});
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF)(m_btnRussian.DynamicsCollection[0]);
+            this.brushdynamicsconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF)(m_btnRussian.DynamicsCollection[0]);
             brushdynamicsconvertercf9.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0))))
               , ((int)(((byte)(242))))
               , ((int)(((byte)(10))))), System.Drawing.Color.FromArgb(((int)(((byte)(212))))
@@ -593,7 +592,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_btnEnglish.BorderThickness = new Peldevio.ApplicationFramework.Common.Graphics.Logic.ThicknessCF(1D, 1D, 1D, 1D);
             m_btnEnglish.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF()});
-            Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF brushdynamicsconvertercf10 = (Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF)(m_btnEnglish.DynamicsCollection[0]);
+            this.brushdynamicsconvertercf10 = (Peldevio.ApplicationFramework.Common.Dynamics.BrushDynamicsConverterCF)(m_btnEnglish.DynamicsCollection[0]);
             brushdynamicsconvertercf10.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(0))))
               , ((int)(((byte)(242))))
               , ((int)(((byte)(10))))), System.Drawing.Color.FromArgb(((int)(((byte)(212))))

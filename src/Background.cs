@@ -15,7 +15,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Localization;
 
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Background : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         private Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHome;

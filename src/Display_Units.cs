@@ -20,6 +20,9 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Controls.Controls;
     using Peldevio.ApplicationFramework.Controls.Methods;
     using Peldevio.ApplicationFramework.Controls.Script;
+    using Label = Peldevio.ApplicationFramework.Controls.Controls.Label;
+    using Button = Peldevio.ApplicationFramework.Controls.Controls.Button;
+    using ComboBox = Peldevio.ApplicationFramework.Controls.Controls.ComboBox;
     
     /// <summary>
     /// Screen for selecting display units and language

@@ -18,7 +18,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public class Engine_Alarms : Peldevio.ApplicationFramework.Common.Data.Background
+    public class Engine_Alarms : Peldevio.ApplicationFramework.Generated.Background
     {
         #region Control Declarations
 

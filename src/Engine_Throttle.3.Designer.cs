@@ -7,7 +7,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// <summary>
 	/// Peldevio.ApplicationFramework.Generated.Engine_Throttle.
 	/// </summary> 
-    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Generated.Background
     {
         #region screen initialization
 		private void InitializeComponentPart6()

@@ -17,7 +17,6 @@ using Peldevio.ApplicationFramework.Resources;
 using EDF = Peldevio.ApplicationFramework.Controls.ExpressionDynamicFunctions;
 using AppScreen = Peldevio.ApplicationFramework.Generated.Engine_Throttle;
 using AppClass = Peldevio.ApplicationFramework.Generated.Engine_Throttle;
-using AppIScreenMethods = Peldevio.ApplicationFramework.Generated.IEngine_ThrottleMethods;
 using Peldevio.ApplicationFramework.Common.Graphics.Logic;
 using Peldevio.ApplicationFramework.Common.Dynamics;
 using Peldevio.ApplicationFramework.Common.Professional.Appearance;
@@ -32,7 +31,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents a screen named Engine_Throttle
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Engine_Throttle : Background
     {
         #region Methods

@@ -16,7 +16,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Tools.EnterpriseManager;
 	using Peldevio.ApplicationFramework.Common.ResourceManager;
 	using Peldevio.ApplicationFramework.Tools.WizardScripts.AdvancedManager.Converters.String;
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class Engine_Throttle : Background
 	{
 

@@ -17,7 +17,6 @@ using Peldevio.ApplicationFramework.Controls.Controls;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Engine_Throttle : Background
     {
         /// <summary>

@@ -36,13 +36,12 @@ namespace Peldevio.ApplicationFramework.Generated
 
     // Alarms
     using Peldevio.ApplicationFramework.Interfaces.Alarms;
-    using Peldevio.ApplicationFramework.Generated.Alarms;
     using Peldevio.ApplicationFramework.Common.Alarms;
     using Peldevio.ApplicationFramework.Common.Alarms.Instance;
 
     using MultiLanguageResourceManager = Peldevio.ApplicationFramework.Tools.MultiLanguage.MultiLanguageResourceManager;
 
-    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Generated.Background
     {
         protected override Peldevio.ApplicationFramework.Common.Alias.Entities.AliasInstancesCF CreateInstanceData()
         {

@@ -12,8 +12,7 @@ namespace Peldevio.ApplicationFramework.Generated
     using Windows = System.Windows;
     
     
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Engine_Throttle : Peldevio.ApplicationFramework.Generated.Background
     {
         
         #region Component Designer generated code

@@ -16,7 +16,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <summary>
     /// Represents the Engine_Throttle background.
     /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Engine_Throttle : Background
     {
         /// <summary>

@@ -63,8 +63,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture2);
@@ -78,8 +77,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text15);
@@ -93,8 +91,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RadioButtonCFAdapter>(this.m_RadioButton1);
@@ -108,8 +105,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RadioButtonCFAdapter>(this.m_RadioButton2);
@@ -123,8 +119,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RadioButtonCFAdapter>(this.m_RadioButton3);
@@ -138,8 +133,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RadioButtonCFAdapter>(this.m_RadioButton4);
@@ -153,8 +147,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.RenderableCFAdapter>(this.m_Picture1);
@@ -168,8 +161,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(this.m_Rectangle7);
@@ -183,8 +175,7 @@ namespace Peldevio.ApplicationFramework.Generated
 		{
 			[System.Runtime.CompilerServices.MethodImpl(
                 System.Runtime.CompilerServices.MethodImplOptions.NoInlining | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization | 
-                System.Runtime.CompilerServices.MethodImplOptions.NoInstrumentation)]
+                System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 			get
 			{
 				return base.AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.TextControlCFAdapter>(this.m_Text3);

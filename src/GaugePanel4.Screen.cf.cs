@@ -22,7 +22,6 @@ namespace Peldevio.ApplicationFramework.Generated
 
 
 
-    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public partial class GaugePanel4 :
         Peldevio.ApplicationFramework.Controls.Controls.Form
     {

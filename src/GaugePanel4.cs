@@ -16,7 +16,6 @@ namespace Peldevio.ApplicationFramework.Generated
   /// <summary>
   /// Represents the WaterTreatment_IPC.GaugePanel4 form.
   /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
   public partial class GaugePanel4 : Form
   {
     /// <summary>

@@ -2,7 +2,6 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     
     
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class GaugePanel4_Metric : global::Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         

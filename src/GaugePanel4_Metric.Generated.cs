@@ -4,34 +4,9 @@ namespace Peldevio.ApplicationFramework.Generated {
 	/// <summary>
 	/// Class contains generated code for GaugePanel4_Metric.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class GaugePanel4_Metric : Peldevio.ApplicationFramework.Controls.Controls.Form {
 		
 		private void InitializeComponent() {
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf24;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf23;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf22;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf21;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf20;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf19;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf18;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf17;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf16;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf15;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf14;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf13;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf12;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf11;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf10;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf9;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf8;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf7;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf6;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf5;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf4;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf3;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf2;
-			Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF linearconvertercf1;
 			linearconvertercf24 = new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF();
 			linearconvertercf23 = new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF();
 			linearconvertercf22 = new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF();

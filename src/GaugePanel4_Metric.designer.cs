@@ -11,7 +11,6 @@ using Peldevio.ApplicationFramework.Tools.Common;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class GaugePanel4_Metric : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         private CircularMeterCF m_CircularMeter1;

@@ -11,7 +11,6 @@ namespace Peldevio.ApplicationFramework.Generated
     /// <remarks>
     /// This class represents CHMWindow GaugePanel5. All user-defined script or code belonging to GaugePanel5 resides within this class.
     /// </remarks>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class GaugePanel5 : Peldevio.ApplicationFramework.Controls.Controls.Form
     {
         #region Event Handlers

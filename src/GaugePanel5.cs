@@ -13,7 +13,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     
     
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class GaugePanel5 : Form
     {
         

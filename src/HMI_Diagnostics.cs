@@ -1113,7 +1113,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			this.m_Text5.Text = resources.GetText("HMI_Diagnostics.Text5.Text", "HMI DIAGNOSTICS");
 			this.m_Text12.Text = resources.GetText("HMI_Diagnostics.Text12.Text", "°C");
 			this.m_Text14.Text = resources.GetText("HMI_Diagnostics.Text14.Text", "%");
-			this.ApplyResourcesOnForm(this);
+			this.ApplyResourcesOnForm();
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]

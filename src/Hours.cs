@@ -32,7 +32,7 @@ namespace Peldevio.ApplicationFramework.Generated
     
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class Hours : Peldevio.ApplicationFramework.Controls.Background
+    public class Hours : Peldevio.ApplicationFramework.Generated.Background
     {
         private PictureCF m_Picture1;
         private Peldevio.ApplicationFramework.Controls.Controls.Label m_Text15;

@@ -2,8 +2,7 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     using System.Globalization; //MLHIDE
 
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Controls.Background
+    public partial class Main_Screen : Peldevio.ApplicationFramework.Generated.Background
     {
         private void InitializeComponentPart2()
         {

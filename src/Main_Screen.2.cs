@@ -5,7 +5,7 @@ namespace Peldevio.ApplicationFramework.Generated {
     /// This class defines the screen Main_Screen.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Controls.Background {
+    public partial class Main_Screen : Peldevio.ApplicationFramework.Generated.Background {
         
         /// <summary>
         /// Initializes the contents of this container.

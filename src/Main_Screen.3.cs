@@ -17,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	
 	
 	
-	[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 	public partial class Main_Screen : Background
 	{
 		/// <summary>

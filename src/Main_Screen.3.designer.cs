@@ -31,7 +31,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Common.Dynamics.Device;
     using Peldevio.ApplicationFramework.Common.Dynamics.Common;
     using Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterExtendedCF;
-    using Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF;
     using Peldevio.ApplicationFramework.DataManagers.Controls;
     using Peldevio.ApplicationFramework.DataManagers.Options;
     using Peldevio.ApplicationFramework.DataManagers.ScriptVariables.StringVariables;

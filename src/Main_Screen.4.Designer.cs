@@ -29,7 +29,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using Peldevio.ApplicationFramework.Tools.Controls.QuestionBoxControlRuntimePortable;
     using Peldevio.ApplicationFramework.Tools.Controls.DropDownButton;
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Main_Screen : Background
     {
         [EditorBrowsable(EditorBrowsableState.Never)]

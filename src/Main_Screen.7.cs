@@ -10,7 +10,6 @@ namespace Peldevio.ApplicationFramework.Generated {
     /// <summary>
     /// Main_Screen
     /// </summary>
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Main_Screen : Peldevio.ApplicationFramework.Generated.Background {
         
        

@@ -24,7 +24,7 @@ namespace Peldevio.ApplicationFramework.Generated {
     using Peldevio.ApplicationFramework.Interfaces;
     
     
-    public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Background {
+    public partial class Main_Screen : Peldevio.ApplicationFramework.Generated.Background {
         /// <summary>
         /// Each segment's green range starts about 1.43 higher than the one below it (92.8571, then
         /// 94.2857), while each segment sits 3 pixels higher (Top 221, then 218). On the caption,

@@ -16,7 +16,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Controls.Script;
 	
 	#endregion
-	public partial class Main_Screen : Peldevio.ApplicationFramework.Controls.Background
+	public partial class Main_Screen : Peldevio.ApplicationFramework.Generated.Background
 	{
 		private void GearUp_Click(object sender, EventArgs e)
 		{

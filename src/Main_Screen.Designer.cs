@@ -6,7 +6,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System;
     
     
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class Main_Screen : Background
     {
         

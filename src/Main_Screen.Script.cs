@@ -26,7 +26,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// <summary>
 	/// Main_Screen
 	/// </summary>
-	public partial class Main_Screen : global::Peldevio.ApplicationFramework.Controls.Controls.Background
+	public partial class Main_Screen : global::Peldevio.ApplicationFramework.Generated.Background
 	{
 		
 		#region Alias

@@ -265,16 +265,6 @@ namespace Peldevio.ApplicationFramework.Generated
             get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle70); }
         }
 
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter GearDown
-        {
-            get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_GearDown); }
-        }
-
-        protected Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter GearUp
-        {
-            get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ButtonCFAdapter>(m_GearUp); }
-        }
-
         protected Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter Rectangle71
         {
             get { return AdapterService.CreateAdapter<Peldevio.ApplicationFramework.Controls.Script.ShapeCFAdapter>(m_Rectangle71); }

@@ -10,8 +10,6 @@ namespace Peldevio.ApplicationFramework.Generated
     using System.ComponentModel;
     using Peldevio.ApplicationFramework.Controls;
     using Peldevio.ApplicationFramework.Tools;
-    using ForeColorApplicationColorsConverter = Peldevio.ApplicationFramework.Generated.ForeColorApplicationColorsConverter;
-    using DateTimeApplicationColorsConverter = Peldevio.ApplicationFramework.Generated.DateTimeApplicationColorsConverter;
     using Peldevio.ApplicationFramework.Common.Graphics.Logic;
     using Peldevio.ApplicationFramework.Common;
     using System.Drawing.Design;

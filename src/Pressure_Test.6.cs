@@ -17,7 +17,6 @@ namespace Peldevio.ApplicationFramework.Generated
 
 	#region class Pressure_Test
 	
-	[EditorBrowsable( EditorBrowsableState.Never )]
 	public partial class Pressure_Test : Background
 	{
 		/// <summary>

@@ -6,11 +6,13 @@ namespace Peldevio.ApplicationFramework.Generated
 {
     
     #line 1 "Pressure_Test.Designer.cs"
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial class Pressure_Test : Peldevio.ApplicationFramework.Controls.Background
+    public partial class Pressure_Test : Peldevio.ApplicationFramework.Generated.Background
     {
         #line default
         #line hidden
+        private readonly System.Drawing.ColorConverter colorConverter = new System.Drawing.ColorConverter();
+        private readonly Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCFConverter brushConverter = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCFConverter();
+
         /// <summary>
         /// Each black interval ends slightly above its paired green interval's start, so
         /// near-threshold values fall in both ranges.

@@ -11,7 +11,6 @@ using Peldevio.ApplicationFramework.Common.Drawing;
 
 namespace Peldevio.ApplicationFramework.Generated
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class Pressure_Test : Peldevio.ApplicationFramework.Generated.Background
     {
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,7 +1,6 @@
 namespace Peldevio.ApplicationFramework.Generated
 {
 
-    [System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
     public partial class Pressure_Test : global::Peldevio.ApplicationFramework.Generated.Background
     {
 

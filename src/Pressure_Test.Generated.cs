@@ -15,7 +15,6 @@ namespace Peldevio.ApplicationFramework.Generated
 	#endregion
 	
 	/// <summary>Represents the Pressure_Test background.</summary>
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class Pressure_Test : Background
 	{
 		#region Control fields

@@ -34,12 +34,8 @@ namespace Peldevio.ApplicationFramework.Generated
 	using Peldevio.ApplicationFramework.Common.Base;
 
 	using ControlsEntites = Peldevio.ApplicationFramework.Controls.Entities;
-	using Globals = Peldevio.ApplicationFramework.Generated.Connections.Globals;
 	using MlidEntity = Peldevio.ApplicationFramework.Common.MultiLanguage.Entities;
 	using AlarmEntity = Peldevio.ApplicationFramework.Generated.Alarms;
-	using AdapterResolver =  Peldevio.ApplicationFramework.Generated.AdapterResolver;
-	using WebConnections = Peldevio.ApplicationFramework.Generated.Connections.Web;
-	using InternalVariables = Peldevio.ApplicationFramework.Generated.Connections.Internal;
 
 
 	[EditorBrowsable(EditorBrowsableState.Never)]

@@ -503,6 +503,14 @@ namespace Peldevio.ApplicationFramework.Generated {
             this.ConnectDataBindings();
         }
         
+        private void InitializeBeginInits() {
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+        }
+        
+        private void InitializeEndInits() {
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+        
         protected override void Dispose(bool disposing) {
             base.Dispose(disposing);
         }

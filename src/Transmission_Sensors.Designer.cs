@@ -28,7 +28,7 @@ namespace Peldevio.ApplicationFramework.Generated
 	/// Represents the Transmission_Sensors class.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class Transmission_Sensors : Peldevio.ApplicationFramework.Controls.Controls.Background
+	public class Transmission_Sensors : Peldevio.ApplicationFramework.Generated.Background
 	{
 		#region Fields
 			

@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Peldevio.ApplicationFramework.Controls.Controls;
+using Peldevio.ApplicationFramework.Generated;
+using Peldevio.ApplicationFramework.Tools.OpcClient;
+using Xunit;
+
+namespace JALLAZO_HMI.Tests
+{
+    /// <summary>
+    /// Starts the program once, through Globals.Main on a thread of its own, with its files in a fresh folder.
+    /// Tests act on it on that thread (Ui) and give it time to run its timers (WaitFor).
+    /// </summary>
+    public sealed class ProgramFixture : IDisposable
+    {
+        private readonly Thread m_Thread;
+
+        public ProgramFixture()
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "jallazo-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            RegisterFile = Path.Combine(Folder, "Controller1.registers");
+            Environment.SetEnvironmentVariable("HMI_DATA_FOLDER", Folder);
+            Environment.SetEnvironmentVariable("HMI_REGISTER_FILE", RegisterFile);
+            m_Thread = new Thread(() => typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }));
+            m_Thread.SetApartmentState(ApartmentState.STA);
+            m_Thread.IsBackground = true;
+            m_Thread.Start();
+            WaitFor(() => ScreenHost.Instance.Window != null && ScreenHost.Instance.Window.IsHandleCreated, 30);
+        }
+
+        public string Folder { get; }
+        public string RegisterFile { get; }
+        public ScreenHost Screens => ScreenHost.Instance;
+
+        public T Ui<T>(Func<T> action) => (T)Screens.Window.Invoke(action);
+        public void Ui(Action action) => Screens.Window.Invoke(action);
+
+        /// <summary>Waits until the condition holds, checking it on the program's thread; false after the timeout.</summary>
+        public bool WaitFor(Func<bool> condition, double seconds)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (DateTime.UtcNow < end)
+            {
+                if (Screens.Window != null && Screens.Window.IsHandleCreated && Ui(condition))
+                    return true;
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        /// <summary>Writes registers into the controller's file, as a run would, and has the controller read it.</summary>
+        public void SetRegisters(params string[] addressEqualsValue)
+        {
+            File.AppendAllText(RegisterFile, string.Join("\n", addressEqualsValue) + "\n");
+            Ui(() => DataSourceContainer.All[0].Device.Reload());
+        }
+
+        public void Dispose()
+        {
+            if (Screens.Window != null && Screens.Window.IsHandleCreated)
+                Ui(() => Screens.Window.Close());
+            m_Thread.Join(5000);
+        }
+    }
+
+    [CollectionDefinition("Program")]
+    public sealed class ProgramCollection : ICollectionFixture<ProgramFixture> { }
+}
