@@ -174,28 +174,37 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public override object Convert(VariantValue value) => Expressions.Evaluate(ExpressionName, value);
     }
 
+    /// <summary>How a truth value is read from a number: equal to one, equal to zero, or any byte but zero.</summary>
     public enum TransformOptions { EqualsOne, EqualsZero, EqualsByte }
 
-    /// <summary>A truth value: the value (or the expression's result) equal to one, or to zero.</summary>
+    /// <summary>
+    /// A truth value: the value (or the expression's result, "NoChange" for none) equal to the true value,
+    /// or, for TransformOptions.EqualsByte, not zero.
+    /// </summary>
     public class BoolDynamicsConverterCF : RawConverterCF
     {
         public static readonly BoolDynamicsConverterCF TrueValueOne = new BoolDynamicsConverterCF(string.Empty, 1);
         public static readonly BoolDynamicsConverterCF TrueValueZero = new BoolDynamicsConverterCF(string.Empty, 0);
 
-        private readonly int m_TrueValue;
+        private readonly int? m_TrueValue;
 
         public BoolDynamicsConverterCF(string expressionName, int trueValue) { ExpressionName = expressionName; m_TrueValue = trueValue; }
-        public BoolDynamicsConverterCF(string expressionName, TransformOptions options) : this(expressionName, options == TransformOptions.EqualsZero ? 0 : 1) { }
+        public BoolDynamicsConverterCF(string expressionName, TransformOptions options)
+        {
+            ExpressionName = expressionName;
+            m_TrueValue = options == TransformOptions.EqualsZero ? 0 : options == TransformOptions.EqualsOne ? 1 : (int?)null;
+        }
 
         public string ExpressionName { get; }
 
         public override object Convert(VariantValue value)
         {
-            bool on = (bool)Expressions.Evaluate(ExpressionName, value);
-            return m_TrueValue == 1 ? on : !on;
+            VariantValue result = Expressions.Evaluate(ExpressionName, value);
+            return m_TrueValue.HasValue ? result == m_TrueValue.Value : (int)result % 256 != 0;
         }
 
-        public override VariantValue ConvertBack(object value) => ((bool)value) == (m_TrueValue == 1);
+        public override VariantValue ConvertBack(object value) =>
+            (bool)value ? m_TrueValue ?? 1 : (m_TrueValue == 0 ? 1 : 0);
     }
 
     /// <summary>Maps the data range StartDataValue..EndDataValue linearly onto StartPropertyValue..EndPropertyValue.</summary>
@@ -298,7 +307,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
     internal static class Expressions
     {
         public static VariantValue Evaluate(string name, VariantValue value) =>
-            string.IsNullOrEmpty(name) ? value : Peldevio.ApplicationFramework.Tools.Expressions.ExpressionManager.Current.Evaluate(name, value);
+            string.IsNullOrEmpty(name) || name == "NoChange" ? value : Peldevio.ApplicationFramework.Tools.Expressions.ExpressionManager.Current.Evaluate(name, value);
     }
 }
 

@@ -64,9 +64,22 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public new event EventHandler MouseUp;
         public new event EventHandler MouseDown;
 
-        protected override void OnClick(EventArgs e) { base.OnClick(e); Click?.Invoke(this, e); }
-        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); MouseUp?.Invoke(this, e); }
-        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); MouseDown?.Invoke(this, e); }
+        /// <summary>
+        /// True from a press whose security groups the current user lacks (after a refused or cancelled log-in)
+        /// until the next press: the control then does nothing.
+        /// </summary>
+        protected bool Denied { get; private set; }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Denied = !HmiRuntime.Security.Demand(this);
+            if (Denied) return;
+            base.OnMouseDown(e);
+            MouseDown?.Invoke(this, e);
+        }
+
+        protected override void OnClick(EventArgs e) { if (Denied) return; base.OnClick(e); Click?.Invoke(this, e); }
+        protected override void OnMouseUp(MouseEventArgs e) { if (Denied) return; base.OnMouseUp(e); MouseUp?.Invoke(this, e); }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -108,6 +121,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return;
             g.SmoothingMode = SmoothingMode.AntiAlias;
             PaintContent(g);
+            if (HmiRuntime.Security.DrawnDisabled(this))
+                using (var veil = new SolidBrush(Color.FromArgb(140, Color.Gray))) g.FillRectangle(veil, ClientRectangle);
         }
 
         internal static void FillArea(Graphics g, BrushCF fill, Rectangle area)
@@ -313,7 +328,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            if (ReadOnly)
+            if (Denied || ReadOnly)
                 return;
             string text = HmiRuntime.Dialogs.AskText(Name, ((double)Value).ToString(CultureInfo.InvariantCulture));
             if (text == null)
@@ -535,6 +550,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             CheckedChanged += (s, e) => OperatorChanged?.Invoke(nameof(Checked));
         }
 
+        protected override void OnClick(EventArgs e) { if (HmiRuntime.Security.Demand(this)) base.OnClick(e); }
+
         public new DynamicBindingCollection DataBindings { get; }
         public bool Bold { get; set; }
         public string FontFamily { get; set; }
@@ -553,6 +570,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             DataBindings = new DynamicBindingCollection(this);
             CheckedChanged += (s, e) => OperatorChanged?.Invoke(nameof(Checked));
         }
+
+        protected override void OnClick(EventArgs e) { if (HmiRuntime.Security.Demand(this)) base.OnClick(e); }
 
         public new DynamicBindingCollection DataBindings { get; }
         public bool Bold { get; set; }
@@ -577,6 +596,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             DataBindings = new DynamicBindingCollection(this);
             SelectedIndexChanged += (s, e) => { if (!m_Setting) OperatorChanged?.Invoke(nameof(Value)); };
         }
+
+        protected override void OnDropDown(EventArgs e) { if (HmiRuntime.Security.Demand(this)) base.OnDropDown(e); }
 
         public new DynamicBindingCollection DataBindings { get; }
         public bool Bold { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,6 +51,34 @@ namespace JALLAZO_HMI.Tests
                 Thread.Sleep(50);
             }
             return false;
+        }
+
+        /// <summary>The named control of a screen (its m_ name).</summary>
+        public Control Find(Peldevio.ApplicationFramework.Controls.Controls.Form screen, string name) => Ui(() => screen.Controls.Find(name, true)[0]);
+
+        /// <summary>Presses a control as a finger does: down, click, up, on the program's thread; returns when it is done.</summary>
+        public void Press(Control control) => Ui(() => Touch(control));
+
+        /// <summary>Starts a press and returns at once, for a press that opens a dialog.</summary>
+        public void PressAsync(Control control) => Screens.Window.BeginInvoke(new Action(() => Touch(control)));
+
+        private static void Touch(Control control)
+        {
+            var at = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+            Raise(control, "OnMouseDown", at);
+            Raise(control, "OnClick", EventArgs.Empty);
+            Raise(control, "OnMouseUp", at);
+        }
+
+        private static void Raise(Control control, string method, EventArgs e) =>
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+
+        /// <summary>The open dialog with that title, once it is shown; null after the timeout.</summary>
+        public System.Windows.Forms.Form Dialog(string title)
+        {
+            System.Windows.Forms.Form found = null;
+            WaitFor(() => (found = Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Text == title && f.Visible)) != null, 10);
+            return found;
         }
 
         /// <summary>Writes registers into the controller's file, as a run would, and has the controller read it.</summary>
