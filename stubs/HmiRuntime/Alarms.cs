@@ -1,5 +1,4 @@
-// Stand-in for the HMI runtime: the alarm server with its groups and items, and the viewers that list alarms
-// and audit-trail records.
+// Stand-in for the HMI runtime: the alarm server with its groups and items, and the viewer that lists alarms.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -254,52 +253,6 @@ namespace Peldevio.ApplicationFramework.Controls.Logic
     }
 }
 
-namespace HmiRuntime
-{
-    using Peldevio.ApplicationFramework.Interfaces;
-
-    /// <summary>A table of rows with the chosen columns, in the viewers' fonts and colours.</summary>
-    public class TableViewer : ListView, System.ComponentModel.ISupportInitialize
-    {
-        public TableViewer()
-        {
-            View = View.Details;
-            FullRowSelect = true;
-            HeaderStyle = ColumnHeaderStyle.Nonclickable;
-        }
-
-        public IColumnInfo[] VisibleColumns { get; set; } = new IColumnInfo[0];
-        public bool Bold { get; set; }
-        public string FontFamily { get; set; }
-        public double FontSizePixels { get; set; }
-        public bool EnabledDynamicsValue { get { return Enabled; } set { Enabled = value; } }
-        public bool VisibleDynamicsValue { get { return Visible; } set { Visible = value; } }
-        public void BeginInit() { }
-        public void EndInit() { }
-
-        protected void ShowRows(IEnumerable<Func<string, string>> rows, Func<int, Color[]> colours)
-        {
-            BeginUpdate();
-            Items.Clear();
-            if (Columns.Count != VisibleColumns.Length)
-            {
-                Columns.Clear();
-                foreach (IColumnInfo column in VisibleColumns)
-                    Columns.Add(column.HeaderName, column.ColumnWidth);
-            }
-            int n = 0;
-            foreach (Func<string, string> cell in rows)
-            {
-                var item = new ListViewItem(VisibleColumns.Select(c => cell(c.MappingName)).ToArray());
-                Color[] pair = colours?.Invoke(n++);
-                if (pair != null) { item.BackColor = pair[0]; item.ForeColor = pair[1]; }
-                Items.Add(item);
-            }
-            EndUpdate();
-        }
-    }
-}
-
 namespace Peldevio.ApplicationFramework.Controls.Alarm
 {
     using Peldevio.ApplicationFramework.Controls.Logic;
@@ -362,31 +315,6 @@ namespace Peldevio.ApplicationFramework.Controls.Alarm
                 case "NormalTime": return item.NormalTime?.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) ?? string.Empty;
                 default: return string.Empty;
             }
-        }
-    }
-}
-
-namespace Peldevio.ApplicationFramework.Controls.AuditTrail
-{
-    /// <summary>Lists the audit trail's records, newest first.</summary>
-    public class AuditTrailViewerCF : HmiRuntime.TableViewer
-    {
-        public BrushCF Background { get; set; }
-        public BrushCF ColumnHeaderBackgroundColor { get; set; }
-        public Color Foreground { get { return ForeColor; } set { ForeColor = value; } }
-
-        protected override void OnVisibleChanged(EventArgs e)
-        {
-            base.OnVisibleChanged(e);
-            if (Visible) Reload();
-        }
-
-        public void Reload()
-        {
-            DataTable rows;
-            try { rows = HmiRuntime.ProjectDatabase.Read("AuditLog"); }
-            catch (Exception) { rows = new DataTable(); }
-            ShowRows(rows.Rows.Cast<DataRow>().Reverse().Select(r => (Func<string, string>)(c => rows.Columns.Contains(c) ? Convert.ToString(r[c], CultureInfo.InvariantCulture) : string.Empty)), null);
         }
     }
 }

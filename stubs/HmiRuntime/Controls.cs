@@ -700,3 +700,49 @@ namespace Peldevio.ApplicationFramework.Common.Data
         protected void RaiseOperatorChanged(string property) => OperatorChanged?.Invoke(property);
     }
 }
+
+namespace HmiRuntime
+{
+    using Peldevio.ApplicationFramework.Interfaces;
+
+    /// <summary>A table of rows with the chosen columns, in the viewers' fonts and colours.</summary>
+    public class TableViewer : ListView, System.ComponentModel.ISupportInitialize
+    {
+        public TableViewer()
+        {
+            View = View.Details;
+            FullRowSelect = true;
+            HeaderStyle = ColumnHeaderStyle.Nonclickable;
+        }
+
+        public IColumnInfo[] VisibleColumns { get; set; } = new IColumnInfo[0];
+        public bool Bold { get; set; }
+        public string FontFamily { get; set; }
+        public double FontSizePixels { get; set; }
+        public bool EnabledDynamicsValue { get { return Enabled; } set { Enabled = value; } }
+        public bool VisibleDynamicsValue { get { return Visible; } set { Visible = value; } }
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        protected void ShowRows(IEnumerable<Func<string, string>> rows, Func<int, Color[]> colours)
+        {
+            BeginUpdate();
+            Items.Clear();
+            if (Columns.Count != VisibleColumns.Length)
+            {
+                Columns.Clear();
+                foreach (IColumnInfo column in VisibleColumns)
+                    Columns.Add(column.HeaderName, column.ColumnWidth);
+            }
+            int n = 0;
+            foreach (Func<string, string> cell in rows)
+            {
+                var item = new ListViewItem(VisibleColumns.Select(c => cell(c.MappingName)).ToArray());
+                Color[] pair = colours?.Invoke(n++);
+                if (pair != null) { item.BackColor = pair[0]; item.ForeColor = pair[1]; }
+                Items.Add(item);
+            }
+            EndUpdate();
+        }
+    }
+}

@@ -142,7 +142,7 @@ namespace HmiRuntime
         {
             if (HasAccess(control))
                 return true;
-            if (!Dialogs.AskLogin(out string user, out string password))
+            if (!SecurityDialogs.AskLogin(out string user, out string password))
                 return false;
             if (!Login(user, password))
             {
@@ -173,7 +173,7 @@ namespace Peldevio.ApplicationFramework.Tools.Security
 
         public void Logout() => HmiRuntime.Security.Logout();
 
-        public void ShowUsersDialog() => Dialogs.ShowUsers();
+        public void ShowUsersDialog() => SecurityDialogs.ShowUsers();
     }
 }
 
@@ -186,5 +186,83 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         public void SetSecurityGroupsRequired(Control control, SecurityGroups groups) => HmiRuntime.Security.Require(control, groups);
         public void SetVisibilityOnAccessDenied(Control control, VisibilityModes mode) => HmiRuntime.Security.SetVisibility(control, mode);
+    }
+}
+
+namespace HmiRuntime
+{
+    using static Dialogs;
+
+    /// <summary>The runtime's log-in and users dialogs.</summary>
+    public static class SecurityDialogs
+    {
+        public static bool AskLogin(out string user, out string password)
+        {
+            using (Form dialog = NewDialog("Log in", 280, 120))
+            {
+                Add(dialog, new Label { Text = "User" }, 10, 14, 70, 20);
+                ComboBox name = Add(dialog, new ComboBox(), 90, 10, 180, 24);
+                name.Items.AddRange(Security.Users.Select(u => (object)u.Username).ToArray());
+                Add(dialog, new Label { Text = "Password" }, 10, 48, 70, 20);
+                TextBox secret = Add(dialog, new TextBox { UseSystemPasswordChar = true }, 90, 44, 180, 24);
+                AddButtons(dialog, 84);
+                bool ok = dialog.ShowDialog() == DialogResult.OK;
+                user = name.Text;
+                password = secret.Text;
+                return ok;
+            }
+        }
+
+        /// <summary>The users dialog: add, change and delete users with a password and groups.</summary>
+        public static void ShowUsers()
+        {
+            using (Form dialog = NewDialog("Users", 420, 300))
+            {
+                ListBox users = Add(dialog, new ListBox(), 10, 10, 160, 240);
+                Add(dialog, new Label { Text = "User" }, 180, 12, 70, 20);
+                TextBox name = Add(dialog, new TextBox(), 250, 10, 160, 24);
+                Add(dialog, new Label { Text = "Password" }, 180, 44, 70, 20);
+                TextBox password = Add(dialog, new TextBox { UseSystemPasswordChar = true }, 250, 40, 160, 24);
+                CheckedListBox groups = Add(dialog, new CheckedListBox { CheckOnClick = true }, 180, 72, 230, 140);
+                groups.Items.AddRange(Security.GroupNames.Cast<object>().ToArray());
+                Button save = Add(dialog, new Button { Text = "Save" }, 180, 220, 70, 28);
+                Button delete = Add(dialog, new Button { Text = "Delete" }, 260, 220, 70, 28);
+                Add(dialog, new Button { Text = "Close", DialogResult = DialogResult.OK }, 340, 260, 70, 28);
+
+                void Refresh() { users.Items.Clear(); users.Items.AddRange(Security.Users.Select(u => (object)u.Username).ToArray()); }
+                users.SelectedIndexChanged += (s, e) =>
+                {
+                    SecurityUser user = Security.Users.FirstOrDefault(u => u.Username == (string)users.SelectedItem);
+                    if (user == null) return;
+                    name.Text = user.Username;
+                    password.Text = string.Empty;
+                    for (int i = 0; i < groups.Items.Count; i++)
+                        groups.SetItemChecked(i, user.IsIn((string)groups.Items[i]));
+                };
+                save.Click += (s, e) =>
+                {
+                    if (name.Text.Trim().Length == 0) return;
+                    SecurityUser user = Security.Users.FirstOrDefault(u => u.Username == name.Text.Trim());
+                    if (user == null)
+                    {
+                        if (password.Text.Length == 0) { MessageBox.Show("Give the new user a password.", "Users"); return; }
+                        Security.Users.Add(user = new SecurityUser { Username = name.Text.Trim() });
+                    }
+                    if (password.Text.Length > 0)
+                        user.PasswordHash = Security.Hash(password.Text);
+                    user.SecurityGroups = groups.CheckedItems.Cast<string>().Select(g => (ISecurityGroup)new SecurityGroup(g)).ToList();
+                    Security.SaveUsers();
+                    Refresh();
+                };
+                delete.Click += (s, e) =>
+                {
+                    Security.Users.RemoveAll(u => u.Username == name.Text.Trim());
+                    Security.SaveUsers();
+                    Refresh();
+                };
+                Refresh();
+                dialog.ShowDialog();
+            }
+        }
     }
 }

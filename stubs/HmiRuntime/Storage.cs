@@ -194,3 +194,32 @@ namespace Peldevio.ApplicationFramework.Tools.AuditTrail
         }
     }
 }
+
+namespace Peldevio.ApplicationFramework.Controls.AuditTrail
+{
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Peldevio.ApplicationFramework.Common.Graphics.Logic;
+
+    /// <summary>Lists the audit trail's records, newest first.</summary>
+    public class AuditTrailViewerCF : HmiRuntime.TableViewer
+    {
+        public BrushCF Background { get; set; }
+        public BrushCF ColumnHeaderBackgroundColor { get; set; }
+        public Color Foreground { get { return ForeColor; } set { ForeColor = value; } }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) Reload();
+        }
+
+        public void Reload()
+        {
+            DataTable rows;
+            try { rows = HmiRuntime.ProjectDatabase.Read("AuditLog"); }
+            catch (Exception) { rows = new DataTable(); }
+            ShowRows(rows.Rows.Cast<DataRow>().Reverse().Select(r => (Func<string, string>)(c => rows.Columns.Contains(c) ? Convert.ToString(r[c], CultureInfo.InvariantCulture) : string.Empty)), null);
+        }
+    }
+}
