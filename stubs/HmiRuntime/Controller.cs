@@ -82,10 +82,15 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
 
         internal void RaiseChanged() => Changed?.Invoke(this, EventArgs.Empty);
 
-        /// <summary>The register's value in engineering units: raw * gain + offset, or the text of a STRING item.</summary>
+        /// <summary>
+        /// The register's value in engineering units: raw * gain + offset, or the text of a STRING item;
+        /// null while the controller holds no value for it.
+        /// </summary>
         public VariantValue Read()
         {
             string raw = Container.Device.Get(Address);
+            if (raw == null)
+                return null;
             if (DataType == BEDATATYPE.BEDATATYPE_STRING)
                 return new VariantValue(raw.Length > Size ? raw.Substring(0, Size) : raw);
             double.TryParse(raw, NumberStyles.Float, CultureInfo.InvariantCulture, out double counts);

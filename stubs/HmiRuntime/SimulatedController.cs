@@ -21,7 +21,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         {
             Path = path;
             Reload();
-            m_Watch.Tick += (s, e) => { if (File.Exists(Path) && File.GetLastWriteTimeUtc(Path) != m_LastWrite) Reload(); };
+            m_Watch.Tick += (s, e) => { if (CommunicationError || !File.Exists(Path) || File.GetLastWriteTimeUtc(Path) != m_LastWrite) Reload(); };
             m_Watch.Start();
         }
 
@@ -34,11 +34,12 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public event Action<ICollection<string>> RegistersChanged;
         public event EventHandler CommunicationErrorChanged;
 
-        public string Get(string address) => m_Registers.TryGetValue(address, out string value) ? value : "0";
+        /// <summary>The register's raw value, or null where the controller holds none.</summary>
+        public string Get(string address) => m_Registers.TryGetValue(address, out string value) ? value : null;
 
         public void Set(string address, string value)
         {
-            if (Get(address) == value && m_Registers.ContainsKey(address))
+            if (Get(address) == value)
                 return;
             m_Registers[address] = value;
             Save();
@@ -67,7 +68,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 if (eq <= 0)
                     continue;
                 string address = line.Substring(0, eq).Trim(), value = line.Substring(eq + 1).TrimEnd('\r');
-                if (Get(address) != value || !m_Registers.ContainsKey(address))
+                if (Get(address) != value)
                 {
                     m_Registers[address] = value;
                     changed.Add(address);

@@ -85,21 +85,21 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public void SetAnalog(VariantValue value) => Value = value;
         public void ToggleTag() => Value = !(bool)Value;
 
-        /// <summary>Ties the tag to a controller item and takes its value, or writes the tag's initial value to it.</summary>
+        /// <summary>Ties the tag to a controller item: it holds its initial value until the controller gives one.</summary>
         internal void Connect(DataItem source, VariantValue initialValue)
         {
             Source = source;
             source.Changed += (s, e) => OnSourceChanged();
             if (initialValue != null)
-                Value = initialValue;
-            else
-                OnSourceChanged();
+                Update(Coerce(initialValue));
+            OnSourceChanged();
         }
 
         private void OnSourceChanged()
         {
-            if ((AccessRights & AccessRights.Read) != 0)
-                Update(Coerce(Source.Read()));
+            VariantValue value = (AccessRights & AccessRights.Read) != 0 ? Source.Read() : null;
+            if (value != null)
+                Update(Coerce(value));
         }
 
         /// <summary>Sets the value without writing it anywhere, raising the change events when it differs.</summary>

@@ -88,17 +88,19 @@ namespace Peldevio.ApplicationFramework.Interfaces
         public static implicit operator bool(VariantValue v) => !(v is null) && ((v.m_Value is string s && !v.TryGetNumber(out _)) ? s.Length > 0 : v.Number != 0);
         public static implicit operator string(VariantValue v) => v?.ToString();
 
-        public static bool operator ==(VariantValue a, VariantValue b) => Compare(a, b) == 0;
-        public static bool operator !=(VariantValue a, VariantValue b) => Compare(a, b) != 0;
+        /// <summary>Equal values; a null reference equals only null.</summary>
+        public static bool operator ==(VariantValue a, VariantValue b) => a is null || b is null ? ReferenceEquals(a, b) : Compare(a, b) == 0;
+        public static bool operator !=(VariantValue a, VariantValue b) => !(a == b);
         public static bool operator <(VariantValue a, VariantValue b) => Compare(a, b) < 0;
         public static bool operator >(VariantValue a, VariantValue b) => Compare(a, b) > 0;
         public static bool operator <=(VariantValue a, VariantValue b) => Compare(a, b) <= 0;
         public static bool operator >=(VariantValue a, VariantValue b) => Compare(a, b) >= 0;
 
+        /// <summary>Joins the two as text where either is a text, else adds them.</summary>
         public static VariantValue operator +(VariantValue a, VariantValue b)
         {
-            if (!(a is null) && !(b is null) && a.IsString && b.IsString && !(a.TryGetNumber(out _) && b.TryGetNumber(out _)))
-                return new VariantValue(a.ToString() + b.ToString());
+            if (a?.IsString == true || b?.IsString == true)
+                return new VariantValue(a?.ToString() + b?.ToString());
             return new VariantValue((double)a + (double)b);
         }
         public static VariantValue operator -(VariantValue a, VariantValue b) => new VariantValue((double)a - (double)b);

@@ -31,6 +31,7 @@ namespace JALLAZO_HMI.Tests
             m_Thread.IsBackground = true;
             m_Thread.Start();
             WaitFor(() => ScreenHost.Instance.Window != null && ScreenHost.Instance.Window.IsHandleCreated, 30);
+            WaitFor(() => Screens.History.Length >= 3, 30);
         }
 
         public string Folder { get; }

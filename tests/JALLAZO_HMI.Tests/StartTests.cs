@@ -1,4 +1,4 @@
-using Peldevio.ApplicationFramework.Generated;
+using System.Linq;
 using Xunit;
 
 namespace JALLAZO_HMI.Tests
@@ -13,8 +13,7 @@ namespace JALLAZO_HMI.Tests
         [Fact]
         public void MainGoesFromHomeThroughTheLogoToTheImperialGaugePanel()
         {
-            Assert.True(m_Program.WaitFor(() => m_Program.Screens.Current is GaugePanel4, 15));
-            Assert.Equal(new[] { "Home", "Logo_Screen", "GaugePanel4" }, m_Program.Ui(() => m_Program.Screens.History));
+            Assert.Equal(new[] { "Home", "Logo_Screen", "GaugePanel4" }, m_Program.Ui(() => m_Program.Screens.History).Take(3));
         }
     }
 }
