@@ -82,17 +82,17 @@ namespace Peldevio.ApplicationFramework.Generated
 
     public VariantValue OilPressureLow(VariantValue value)
     {
-        return Globals.Tags.EngineRPMs.Value >= 500 && (Globals.Tags.EngineOilPressure.Value < 70 || Globals.Tags.EngineOilPressure.Value > 130);
+        return Globals.Tags.EngineRPMsFullResolution.Value >= 500 && (Globals.Tags.EngineOilPressure.Value < 70 || Globals.Tags.EngineOilPressure.Value > 130);
     }
 
     public VariantValue TransOilPressureLow(VariantValue value)
     {
-        return Globals.Tags.EngineRPMs.Value >= 500 && (Globals.Tags.TransmissionOilPressure.Value < 100 || Globals.Tags.TransmissionOilPressure.Value > 500);
+        return Globals.Tags.EngineRPMsFullResolution.Value >= 500 && (Globals.Tags.TransmissionOilPressure.Value < 100 || Globals.Tags.TransmissionOilPressure.Value > 500);
     }
 
     public VariantValue PumpOilPressureLow(VariantValue value)
     {
-      return Globals.Tags.EngineRPMs.Value >= 500 && (Globals.Tags.PumpOilPressure.Value < 50 || Globals.Tags.PumpOilPressure.Value > 200);
+      return Globals.Tags.EngineRPMsFullResolution.Value >= 500 && (Globals.Tags.PumpOilPressure.Value < 50 || Globals.Tags.PumpOilPressure.Value > 200);
     }
 
     public VariantValue Stop_Lamp_On(VariantValue value)

@@ -67,6 +67,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
     {
         private object m_Control;
         private PropertyInfo m_Property;
+        private bool m_Pushing;
 
         public DynamicBinding(string propertyName, DataItemProxy dataSource, string dataMember, bool formattingEnabled,
             DataSourceUpdateMode updateMode, IValueConverterCF valueConverter)
@@ -90,7 +91,7 @@ namespace Peldevio.ApplicationFramework.Common.Data
             if (UpdateMode != DataSourceUpdateMode.Never)
             {
                 EventInfo changed = control.GetType().GetEvent("OperatorChanged");
-                changed?.AddEventHandler(control, new Action<string>(property => { if (property == PropertyName) Pull(); }));
+                changed?.AddEventHandler(control, new Action<string>(property => { if (property == PropertyName && !m_Pushing) Pull(); }));
             }
             Push();
         }
@@ -106,8 +107,13 @@ namespace Peldevio.ApplicationFramework.Common.Data
             throw new MissingMemberException(name);
         }
 
-        /// <summary>Sets the property from the tag's value through the converter.</summary>
-        public void Push() => m_Property.SetValue(m_Control, ChangeType(Converter.Convert(DataSource.Value), m_Property.PropertyType));
+        /// <summary>Sets the property from the tag's value through the converter (not an operator's change to write back).</summary>
+        public void Push()
+        {
+            m_Pushing = true;
+            try { m_Property.SetValue(m_Control, ChangeType(Converter.Convert(DataSource.Value), m_Property.PropertyType)); }
+            finally { m_Pushing = false; }
+        }
 
         /// <summary>Writes the property's value to the tag through the converter.</summary>
         public void Pull() => DataSource.Value = Converter.ConvertBack(m_Property.GetValue(m_Control));

@@ -203,10 +203,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         /// <summary>The text shown: the Text property, unless a subclass maps its value to another.</summary>
         protected virtual string DisplayText => Text;
 
+        /// <summary>The fill drawn under the text.</summary>
+        protected virtual BrushCF Fill => Background;
+
         protected override void PaintContent(Graphics g)
         {
             Rectangle area = ClientRectangle;
-            FillArea(g, Background, area);
+            FillArea(g, Fill, area);
             Outline(g, BorderBrush, BorderThickness?.Left ?? 0, area);
             DrawText(g, DisplayText, Foreground, area, WordWrap || MultiLine);
         }
@@ -307,6 +310,9 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
 
         protected override string DisplayText => FormattedValue;
+
+        /// <summary>A transparent box draws no fill of its own: what lies beneath shows through its text.</summary>
+        protected override BrushCF Fill => Transparent ? null : Background;
 
         /// <summary>
         /// Takes a number from the operator. With ValidateValueOnInput a number outside MinValue..MaxValue is
