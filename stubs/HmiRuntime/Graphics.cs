@@ -58,7 +58,8 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
                 return null;
             if (EndColor.IsEmpty || FillDirection == FillDirection.Solid || area.Width <= 0 || area.Height <= 0)
                 return new SolidBrush(StartColor);
-            return new LinearGradientBrush(area, StartColor, EndColor, s_Angles[(int)FillDirection]);
+            int way = (int)FillDirection;
+            return new LinearGradientBrush(area, StartColor, EndColor, way > 0 && way < s_Angles.Length ? s_Angles[way] : 0);
         }
     }
 
