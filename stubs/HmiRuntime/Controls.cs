@@ -221,7 +221,21 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         private VariantValue m_Value = new VariantValue();
 
         public StringIntervalMapperCF TextIntervalMapper { get; set; }
-        public VariantValue Value { get { return m_Value; } set { m_Value = value ?? new VariantValue(); Invalidate(); } }
+        public VariantValue Value
+        {
+            get { return m_Value; }
+            set
+            {
+                VariantValue old = m_Value;
+                m_Value = value ?? new VariantValue();
+                Invalidate();
+                if (!(old.IsString == m_Value.IsString && old == m_Value))
+                    OnValueChanged(old);
+            }
+        }
+
+        /// <summary>Called when the value has changed, from a binding or from the operator.</summary>
+        protected virtual void OnValueChanged(VariantValue old) { }
 
         protected override string DisplayText => TextIntervalMapper != null ? TextIntervalMapper.Map(m_Value) : Text;
     }
@@ -324,11 +338,38 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return false;
             if (ValidateValueOnInput && (number < MinValue || number > MaxValue))
                 return false;
+            return Take(number);
+        }
+
+        /// <summary>Takes a text from the operator, for a box that shows a text; cut to MaxNumberOfCharacters where that limit is on.</summary>
+        public bool Enter(string text)
+        {
+            if (ReadOnly)
+                return false;
+            if (LimitNumberOfCharacters && MaxNumberOfCharacters > 0 && text.Length > MaxNumberOfCharacters)
+                text = text.Substring(0, MaxNumberOfCharacters);
+            return Take(text);
+        }
+
+        /// <summary>Sets the operator's value, writes it to the bound tag, then tells ValueChanged.</summary>
+        private bool Take(VariantValue value)
+        {
             VariantValue old = Value;
-            Value = number;
+            m_Entering = true;
+            try { Value = value; }
+            finally { m_Entering = false; }
             RaiseOperatorChanged(nameof(Value));
             ValueChanged?.Invoke(this, new ValueChangedEventArgs(old, Value));
             return true;
+        }
+
+        private bool m_Entering;
+
+        /// <summary>A value from a binding is told at once; the operator's is told by Take once the tag has it.</summary>
+        protected override void OnValueChanged(VariantValue old)
+        {
+            if (!m_Entering)
+                ValueChanged?.Invoke(this, new ValueChangedEventArgs(old, Value));
         }
 
         protected override void OnClick(EventArgs e)
@@ -336,9 +377,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             base.OnClick(e);
             if (Denied || ReadOnly)
                 return;
-            string text = HmiRuntime.Dialogs.AskText(Name, ((double)Value).ToString(CultureInfo.InvariantCulture));
+            bool isText = Value.IsString && !Value.TryGetNumber(out _);
+            string text = HmiRuntime.Dialogs.AskText(Name, isText ? Value.ToString() : ((double)Value).ToString(CultureInfo.InvariantCulture));
             if (text == null)
                 return;
+            if (isText)
+            {
+                Enter(text);
+                return;
+            }
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double number) || !Enter(number))
                 MessageBox.Show(string.Format(CultureInfo.InvariantCulture, "Enter a number from {0} to {1}.", MinValue, MaxValue), Name);
         }

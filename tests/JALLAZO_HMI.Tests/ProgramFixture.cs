@@ -83,11 +83,11 @@ namespace JALLAZO_HMI.Tests
         }
 
         /// <summary>Writes registers into the controller's file, as a run would, and has the controller read it.</summary>
-        public void SetRegisters(params string[] addressEqualsValue)
+        public void SetRegisters(params string[] addressEqualsValue) => Ui(() =>
         {
             File.AppendAllText(RegisterFile, string.Join("\n", addressEqualsValue) + "\n");
-            Ui(() => DataSourceContainer.All[0].Device.Reload());
-        }
+            DataSourceContainer.All[0].Device.Reload();
+        });
 
         public void Dispose()
         {

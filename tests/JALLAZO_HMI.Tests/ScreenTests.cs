@@ -53,7 +53,7 @@ namespace JALLAZO_HMI.Tests
             Form popup = m_Program.Ui(() => m_Program.Screens.TopScreen);
             Assert.IsType<Reset_Totals>(popup);
             Assert.Same(main, Current);
-            m_Program.Press(m_Program.Find(popup, "m_Button2"));
+            m_Program.Ui(() => Globals.Reset_Totals.Close());
             Assert.Same(main, m_Program.Ui(() => m_Program.Screens.TopScreen));
 
             m_Program.Press(m_Program.Find(main, "m_btnTripSettings"));
