@@ -113,6 +113,7 @@ namespace Peldevio.ApplicationFramework.Generated
             else
             {
                 Globals.Tags.Global_UserLoggedIn.Value = (VariantValue)true;
+                Globals.Tags.Global_SupervisorLoggedIn.Value = (VariantValue)false;
             }
         }
 

@@ -146,7 +146,7 @@ namespace HmiRuntime
                 return false;
             if (!Login(user, password))
             {
-                MessageBox.Show("Wrong user name or password.", "Log in");
+                MessageBox.Show("Wrong user name or password.", "Access denied");
                 return false;
             }
             return HasAccess(control);
