@@ -16,7 +16,6 @@ namespace Peldevio.ApplicationFramework.Interfaces
     /// <summary>The panel's backlight.</summary>
     public interface IBacklightService
     {
-        void DisableScreenSaver();
         void SetBacklightTimout(int seconds);
         void SetAutomaticallyTurnOfBacklight(bool on);
         void TurnBacklightOn();
@@ -58,10 +57,8 @@ namespace HmiRuntime
         public int Level { get; set; } = 100;
         public int TimeoutSeconds { get; set; }
         public bool AutomaticallyOff { get; set; }
-        public bool ScreenSaverDisabled { get; set; }
         public bool On { get; private set; } = true;
 
-        public void DisableScreenSaver() => ScreenSaverDisabled = true;
         public void SetBacklightTimout(int seconds) => TimeoutSeconds = seconds;
         public void SetAutomaticallyTurnOfBacklight(bool on) => AutomaticallyOff = on;
         public void TurnBacklightOn() => On = true;
@@ -74,7 +71,10 @@ namespace HmiRuntime
         {
             DateTime? chosen = Dialogs.AskDateTime(Clock.Now);
             if (chosen.HasValue)
+            {
                 Clock.Offset = chosen.Value - DateTime.Now;
+                SystemTags.Update();
+            }
         }
     }
 
@@ -208,25 +208,47 @@ namespace HmiRuntime
 namespace HmiRuntime
 {
     using System.Runtime.InteropServices;
+    using System.Text;
 
     /// <summary>
     /// The panel's power state, held by the coredll stand-in: "on" while the operator uses the panel, "useridle"
-    /// after HMI_IDLE_SECONDS without input.
+    /// after HMI_IDLE_SECONDS without input. The program may set it too; any input sets it back to "on".
     /// </summary>
     public sealed class PowerState : IMessageFilter
     {
+        [DllImport("libcoredll.so")]
+        private static extern uint GetSystemPowerState(StringBuilder buffer, uint length, out uint flags);
+
         [DllImport("libcoredll.so")]
         private static extern uint SetSystemPowerState([MarshalAs(UnmanagedType.LPStr)] string state, uint flags, uint options);
 
         private readonly Timer m_Timer = new Timer { Interval = 1000 };
         private DateTime m_LastInput = DateTime.UtcNow;
-        private bool m_Idle;
+
+        public string State
+        {
+            get
+            {
+                var state = new StringBuilder(32);
+                GetSystemPowerState(state, (uint)state.Capacity, out uint flags);
+                return state.ToString();
+            }
+        }
 
         public void Start()
         {
             Application.AddMessageFilter(this);
-            m_Timer.Tick += (s, e) => { if (!m_Idle && (DateTime.UtcNow - m_LastInput).TotalSeconds >= Settings.IdleSeconds) Set("useridle"); };
+            m_Timer.Tick += (s, e) => Tick();
             m_Timer.Start();
+        }
+
+        /// <summary>The time without input counts only while the state is "on".</summary>
+        private void Tick()
+        {
+            if (State != "on")
+                m_LastInput = DateTime.UtcNow;
+            else if ((DateTime.UtcNow - m_LastInput).TotalSeconds >= Settings.IdleSeconds)
+                SetSystemPowerState("useridle", 0, 0);
         }
 
         public bool PreFilterMessage(ref Message m)
@@ -235,15 +257,10 @@ namespace HmiRuntime
             if (m.Msg == WM_KEYDOWN || m.Msg == WM_LBUTTONDOWN)
             {
                 m_LastInput = DateTime.UtcNow;
-                if (m_Idle) Set("on");
+                if (State != "on")
+                    SetSystemPowerState("on", 0, 0);
             }
             return false;
-        }
-
-        public void Set(string state)
-        {
-            m_Idle = state != "on";
-            SetSystemPowerState(state, 0, 0);
         }
     }
 }

@@ -92,10 +92,10 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             source.Changed += (s, e) => OnSourceChanged();
             if (initialValue != null)
                 Update(Coerce(initialValue));
-            OnSourceChanged();
         }
 
-        private void OnSourceChanged()
+        /// <summary>Takes the controller item's value, where the tag may read and the controller holds one.</summary>
+        internal void OnSourceChanged()
         {
             VariantValue value = (AccessRights & AccessRights.Read) != 0 ? Source.Read() : null;
             if (value != null)
@@ -250,6 +250,10 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     tag.Update(tag.Coerce(tag.InitialValue));
             }
             HmiRuntime.SystemTags.Attach(GlobalDataItems.OfType<SystemDataItem>());
+            // The controller's first values come once every tag stands tied and the runtime's own tags are filled,
+            // as on the panel, where they arrive with the first poll after the start.
+            foreach (TagBase tag in AllTags.Where(t => t.Source != null))
+                tag.OnSourceChanged();
         }
 
         /// <summary>Lets the operator choose which controllers the panel talks to.</summary>

@@ -21,20 +21,11 @@ uint32_t GetSystemPowerState(char *buffer, uint32_t length, uint32_t *flags)
     return 0;
 }
 
-/* Takes the new state's name, in one- or two-byte characters, up to its end or the first character that is not a letter. */
-uint32_t SetSystemPowerState(const unsigned char *name, uint32_t flags, uint32_t options)
+/* Takes the new state's name: ANSI and ended by a zero, as Mono marshals the caller's string or char[]. */
+uint32_t SetSystemPowerState(const char *name, uint32_t flags, uint32_t options)
 {
-    int wide, i, n = 0;
     if (name == NULL)
         return 87; /* invalid parameter */
-    wide = name[0] != 0 && name[1] == 0;
-    for (i = 0; n < (int)sizeof(state) - 1; i += wide ? 2 : 1)
-    {
-        unsigned char c = name[i];
-        if (c < 'a' || c > 'z')
-            break;
-        state[n++] = (char)c;
-    }
-    state[n] = '\0';
+    strncpy(state, name, sizeof(state) - 1);
     return 0;
 }

@@ -26,16 +26,22 @@ namespace JALLAZO_HMI.Tests
             RegisterFile = Path.Combine(Folder, "Controller1.registers");
             Environment.SetEnvironmentVariable("HMI_DATA_FOLDER", Folder);
             Environment.SetEnvironmentVariable("HMI_REGISTER_FILE", RegisterFile);
+            Environment.SetEnvironmentVariable("HMI_IDLE_SECONDS", "86400");
+            File.WriteAllText(RegisterFile, "40000=1\n");
             m_Thread = new Thread(() => typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }));
             m_Thread.SetApartmentState(ApartmentState.STA);
             m_Thread.IsBackground = true;
             m_Thread.Start();
             WaitFor(() => ScreenHost.Instance.Window != null && ScreenHost.Instance.Window.IsHandleCreated, 30);
             WaitFor(() => Screens.History.Length >= 3, 30);
+            RegistersAtStart = File.ReadAllText(RegisterFile);
         }
 
         public string Folder { get; }
         public string RegisterFile { get; }
+
+        /// <summary>The register file as the start left it (it holds 40000=1 before the start).</summary>
+        public string RegistersAtStart { get; }
         public ScreenHost Screens => ScreenHost.Instance;
 
         public T Ui<T>(Func<T> action) => (T)Screens.Window.Invoke(action);
@@ -92,7 +98,12 @@ namespace JALLAZO_HMI.Tests
         public void Dispose()
         {
             if (Screens.Window != null && Screens.Window.IsHandleCreated)
-                Ui(() => Screens.Window.Close());
+                Ui(() =>
+                {
+                    foreach (System.Windows.Forms.Form dialog in Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                        dialog.Close();
+                    Screens.Window.Close();
+                });
             m_Thread.Join(5000);
         }
     }

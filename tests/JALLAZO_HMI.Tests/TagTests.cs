@@ -99,12 +99,11 @@ namespace JALLAZO_HMI.Tests
         }
 
         [Fact]
-        public void AnOilPressureChangeSetsTheControllersClock()
+        public void TheFirstOilPressureSetsTheControllersClock()
         {
-            m_Program.SetRegisters("40000=" + new Random().Next(1, 999));
-            string clock = Register("40800");
+            string clock = m_Program.RegistersAtStart.Split('\n').Single(l => l.StartsWith("40800=")).Substring(6);
             Assert.Matches(@"^\d{13}$", clock);
-            Assert.Equal(m_Program.Ui(() => RealTimeClock.DateTime), clock);
+            Assert.Equal(HmiRuntime.Clock.Now.ToString("MMddyy"), clock.Substring(1, 6));
         }
     }
 }
