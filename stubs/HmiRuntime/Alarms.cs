@@ -32,11 +32,12 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
     /// One alarm. Its ComparerType and TriggerValue give the item's normal condition (Equal: the value equals the
     /// trigger; HighAlarm: the value is at or above it); the item is active while its value does not meet it.
     /// Active, then acknowledged where acknowledgement is required, then normal once the condition ends; it stays
-    /// listed until it is normal and cleared.
+    /// listed until it is normal and cleared. It compares its value only once its server watches it.
     /// </summary>
     public class AlarmItem : ISupportInitialize
     {
         private VariantValue m_Value = new VariantValue();
+        private bool m_Watched;
 
         public AlarmItem() { DataBindings = new DynamicBindingCollection(this); }
 
@@ -74,7 +75,14 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         public VariantValue Value
         {
             get { return m_Value; }
-            set { m_Value = value ?? new VariantValue(); Evaluate(); }
+            set { m_Value = value ?? new VariantValue(); if (m_Watched) Evaluate(); }
+        }
+
+        /// <summary>Starts comparing the value: from now on each value the item gets can change its state.</summary>
+        internal void Watch()
+        {
+            m_Watched = true;
+            Evaluate();
         }
 
         public bool ConditionHolds
@@ -137,7 +145,7 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
             DateTime now = HmiRuntime.Clock.Now;
             if (state == AlarmState.Active) { ActiveTime = now; AcknowledgeTime = null; NormalTime = null; Listed = true; }
             if (state == AlarmState.Acknowledged || state == AlarmState.Normal && State == AlarmState.Inactive) AcknowledgeTime = now;
-            if (state == AlarmState.Normal || state == AlarmState.Inactive) NormalTime = now;
+            if (state == AlarmState.Inactive || state == AlarmState.Normal && State != AlarmState.Inactive) NormalTime = now;
             State = state;
             if (History)
                 HistoryLog.Add(now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + " " + state);
@@ -197,7 +205,12 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         public AlarmEvent StorageEvent { get; } = new AlarmEvent();
         public AlarmServerAlarmEventsState SummaryAlarmComponentMode { get; set; }
 
-        public AlarmServer() { Current = this; }
+        public AlarmServer()
+        {
+            Current = this;
+            // The server watches its items once the program has started: by then the tags hold the controller's first values.
+            Peldevio.ApplicationFramework.Common.Runtime.GlobalsBase.Started += (s, e) => Watch();
+        }
 
         public static AlarmServer Current { get; private set; }
 
@@ -218,10 +231,13 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
 
         public event EventHandler AlarmsChanged;
 
-        public override void EndInit()
+        private void Watch()
         {
             foreach (AlarmItem item in Items)
+            {
                 item.Changed += (s, e) => AlarmsChanged?.Invoke(this, EventArgs.Empty);
+                item.Watch();
+            }
         }
     }
 }

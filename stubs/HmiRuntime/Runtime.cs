@@ -194,10 +194,10 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
         public static GlobalsBase Instance { get; set; }
         public static bool IsCompiledForCE { get; set; }
 
-        /// <summary>False where a test starts the program without running its message loop.</summary>
-        public static bool RunMessageLoop { get; set; } = true;
-
         public static IAuditTrailService AuditTrailService { get; set; } = new NullAuditTrail();
+
+        /// <summary>Raised once the components are made and the tags hold the controller's first values.</summary>
+        public static event EventHandler Started;
 
         public ProjectSettings ProjectSettings => m_ProjectSettings;
         public SystemSettings SystemSettings => m_SystemSettings;
@@ -243,10 +243,10 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
                 GetObject(name);
             foreach (GlobalController tags in s_Objects.Values.OfType<GlobalController>().ToList())
                 tags.Start();
+            Started?.Invoke(this, EventArgs.Empty);
 
             startScreen().Show();
-            if (RunMessageLoop)
-                Application.Run(window);
+            Application.Run(window);
         }
 
         private sealed class NullAuditTrail : IAuditTrailService

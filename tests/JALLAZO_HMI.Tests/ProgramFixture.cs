@@ -105,6 +105,8 @@ namespace JALLAZO_HMI.Tests
                     Screens.Window.Close();
                 });
             m_Thread.Join(5000);
+            try { Directory.Delete(Folder, true); }
+            catch (IOException) { }
         }
     }
 
