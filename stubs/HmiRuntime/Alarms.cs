@@ -23,7 +23,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
 namespace Peldevio.ApplicationFramework.Interfaces
 {
     public enum AlarmState { Unknown = -1, Normal, Active, Acknowledged, Inactive }
-    public enum AlarmServerAlarmEventsState { None, Active, ActiveOrAcknowledged }
+    public enum AlarmServerAlarmEventsState { None }
 }
 
 namespace Peldevio.ApplicationFramework.Tools.Alarm
@@ -95,8 +95,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
                 else switch (ComparerType)
                 {
                     case ComparerTypes.HighAlarm: normal = (double)m_Value >= TriggerValue; break;
-                    case ComparerTypes.LowAlarm: normal = (double)m_Value <= TriggerValue; break;
-                    case ComparerTypes.NotEqual: normal = (double)m_Value != TriggerValue; break;
                     default: normal = (double)m_Value == TriggerValue; break;
                 }
                 return !normal;

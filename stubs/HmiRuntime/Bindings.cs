@@ -180,8 +180,8 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         public override object Convert(VariantValue value) => Expressions.Evaluate(ExpressionName, value);
     }
 
-    /// <summary>How a truth value is read from a number: equal to one, equal to zero, or any byte but zero.</summary>
-    public enum TransformOptions { EqualsOne, EqualsZero, EqualsByte }
+    /// <summary>How a truth value is read from a number: any byte but zero.</summary>
+    public enum TransformOptions { EqualsByte }
 
     /// <summary>
     /// A truth value: the value (or the expression's result, "NoChange" for none) equal to the true value,
@@ -195,11 +195,7 @@ namespace Peldevio.ApplicationFramework.Common.Dynamics
         private readonly int? m_TrueValue;
 
         public BoolDynamicsConverterCF(string expressionName, int trueValue) { ExpressionName = expressionName; m_TrueValue = trueValue; }
-        public BoolDynamicsConverterCF(string expressionName, TransformOptions options)
-        {
-            ExpressionName = expressionName;
-            m_TrueValue = options == TransformOptions.EqualsZero ? 0 : options == TransformOptions.EqualsOne ? 1 : (int?)null;
-        }
+        public BoolDynamicsConverterCF(string expressionName, TransformOptions options) { ExpressionName = expressionName; }
 
         public string ExpressionName { get; }
 

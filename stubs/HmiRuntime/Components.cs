@@ -11,8 +11,8 @@ namespace HmiRuntime
     {
         public virtual void ConnectDataBindings() { }
         protected virtual void ApplyLanguage() { }
-        public virtual void BeginInit() { }
-        public virtual void EndInit() { }
+        public void BeginInit() { }
+        public void EndInit() { }
 
     }
 }

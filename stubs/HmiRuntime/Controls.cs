@@ -583,9 +583,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 DateTime now = HmiRuntime.Clock.Now;
                 string time = now.ToString(ShowSeconds ? "h:mm:ss tt" : "h:mm tt", CultureInfo.InvariantCulture);
-                string date = now.ToString("d", CultureInfo.CurrentCulture);
-                string text = DisplayFormat == DateTimeDisplayFormat.Time ? time : DisplayFormat == DateTimeDisplayFormat.Date ? date : date + " " + time;
-                return ShowDayOfWeek ? now.DayOfWeek + " " + text : text;
+                return ShowDayOfWeek ? now.DayOfWeek + " " + time : time;
             }
         }
 

@@ -10,14 +10,14 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Clipped, Prefix, String, ASCII, DateTime,
     }
 
-    public enum DateTimeDisplayFormat { DateTime, Date, Time }
+    public enum DateTimeDisplayFormat { Time }
 
     /// <summary>How an alarm item compares its value with its trigger value.</summary>
-    public enum ComparerTypes { Equal, NotEqual, HighAlarm, LowAlarm }
+    public enum ComparerTypes { Equal, HighAlarm }
 
-    public enum FileDirectory { None, StorageCard, UsbMemory }
+    public enum FileDirectory { None, StorageCard }
 
-    public enum LogTriggerType { PeriodicTimer, ValueChange }
+    public enum LogTriggerType { PeriodicTimer }
 
     public interface IColumnInfo
     {

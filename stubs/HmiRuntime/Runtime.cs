@@ -82,9 +82,9 @@ namespace Peldevio.ApplicationFramework.Common.Utilities
 
 namespace Peldevio.ApplicationFramework.Interfaces
 {
-    public enum TerminalGroup { Enter, Tab }
-    public enum ComPort { Com1, Com2, Com3, Com4 }
-    public enum PortMode { RS232, RS422, RS485 }
+    public enum TerminalGroup { Enter }
+    public enum ComPort { Com1, Com2 }
+    public enum PortMode { RS232, RS485 }
 }
 
 namespace Peldevio.ApplicationFramework.Storage.Settings

@@ -90,9 +90,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             ConnectDataBindings();
         }
 
-        /// <summary>Re-applies the screen's texts (the runtime calls this when the language changes).</summary>
-        internal void ReapplyLanguage() => ApplyLanguage();
-
         public new void Close() => ScreenHost.Instance.Close(this);
 
         protected void LogClose(string objectName, string eventName, string actionName, string parameter) =>

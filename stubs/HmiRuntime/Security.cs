@@ -30,8 +30,8 @@ namespace Peldevio.ApplicationFramework.Interfaces
 
 namespace Peldevio.ApplicationFramework.Tools.Security
 {
-    public enum AccessDeniedActions { NoAction, ShowLoginDialog }
-    public enum VisibilityModes { SecurityLevelOn, Disabled, Hidden }
+    public enum AccessDeniedActions { NoAction }
+    public enum VisibilityModes { SecurityLevelOn, Disabled }
 }
 
 namespace HmiRuntime

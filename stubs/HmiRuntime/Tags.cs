@@ -142,17 +142,13 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public GlobalDataSubItem(VariantValue initialValue, int index, string[] controllers, string[] dataItems, bool active)
         {
             InitialValue = initialValue;
-            Index = index;
             Controllers = controllers;
             DataItems = dataItems;
-            Active = active;
         }
 
         public VariantValue InitialValue { get; }
-        public int Index { get; }
         public string[] Controllers { get; }
         public string[] DataItems { get; }
-        public bool Active { get; }
     }
 
     public class GlobalDataItem : TagBase
@@ -162,18 +158,9 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             BEDATATYPE controllerDataType, string description, short indexRegister, string alarmText, string unit)
             : base(name, dataType, accessRights)
         {
-            Size = size;
-            Offset = offset;
-            Gain = gain;
-            PollGroupName = pollGroup;
-            Description = description;
         }
 
-        public short Size { get; }
-        public double Offset { get; }
-        public double Gain { get; }
-        public string PollGroupName { get; }
-        public string Description { get; }
+        /// <summary>Where the value comes from. The scaling stands on the controller item, which applies it once.</summary>
         public List<GlobalDataSubItem> GlobalDataSubItems { get; } = new List<GlobalDataSubItem>();
     }
 

@@ -22,12 +22,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
             else m_Value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
         }
 
-        public object RawValue => m_Value;
         public bool IsString => m_Value is string;
         public int Int => (int)this;
         public bool Bool => (bool)this;
-        public double Double => (double)this;
-        public string String => ToString();
 
         /// <summary>True where the value reads as a number (a text only when it parses as one).</summary>
         public bool TryGetNumber(out double number)
