@@ -161,8 +161,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public string[] History => m_History.Select(s => s.Name).ToArray();
         public Form TopScreen => m_Popups.LastOrDefault() ?? Current;
 
-        public event EventHandler ScreenChanged;
-
         /// <summary>Makes the main window with the project's title, place and size.</summary>
         public System.Windows.Forms.Form CreateWindow(string title, Point location, Size size, bool border)
         {
@@ -212,7 +210,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 screen.Hide();
                 ((ScreenAdapter)screen.Adapter).RaiseClosed();
                 if (TopScreen != null) TopScreen.Enabled = true;
-                ScreenChanged?.Invoke(this, EventArgs.Empty);
             }
             else if (screen == Current)
                 ActionBackScreen();
@@ -277,7 +274,6 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             screen.ConnectOnce();
             ((ScreenAdapter)screen.Adapter).RaiseOpened();
-            ScreenChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }
