@@ -229,7 +229,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 VariantValue old = m_Value;
                 m_Value = value ?? new VariantValue();
                 Invalidate();
-                if (!(old.IsString == m_Value.IsString && old == m_Value))
+                if (!VariantValue.Same(old, m_Value))
                     OnValueChanged(old);
             }
         }

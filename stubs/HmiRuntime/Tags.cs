@@ -106,7 +106,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         protected internal void Update(VariantValue value)
         {
             VariantValue old = m_Value;
-            if (SameValue(old, value))
+            if (VariantValue.Same(old, value))
                 return;
             m_Value = value;
             ValueChange?.Invoke(this, new ValueChangedEventArgs(old, value));
@@ -115,8 +115,6 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             if (!isOn && wasOn) ValueOff?.Invoke(this, EventArgs.Empty);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Value)));
         }
-
-        private static bool SameValue(VariantValue a, VariantValue b) => a.IsString == b.IsString && a == b;
 
         /// <summary>Converts a value to the tag's data type.</summary>
         public VariantValue Coerce(VariantValue value)
@@ -246,15 +244,12 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         /// <summary>Lets the operator choose which controllers the panel talks to.</summary>
         public void SetActiveControllers()
         {
-            using (var dialog = new Form { Text = "Active controllers", StartPosition = FormStartPosition.CenterScreen, ClientSize = new System.Drawing.Size(260, 160) })
+            using (Form dialog = HmiRuntime.Dialogs.NewDialog("Active controllers", 260, 160))
             {
-                var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+                CheckedListBox list = HmiRuntime.Dialogs.Add(dialog, new CheckedListBox { CheckOnClick = true }, 10, 10, 240, 100);
                 foreach (DataSourceContainer controller in DataSourceContainer.All)
                     list.Items.Add(controller, controller.Active);
-                var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-                dialog.Controls.Add(list);
-                dialog.Controls.Add(ok);
-                dialog.AcceptButton = ok;
+                HmiRuntime.Dialogs.AddButtons(dialog, 122);
                 if (dialog.ShowDialog() != DialogResult.OK)
                     return;
                 for (int i = 0; i < list.Items.Count; i++)

@@ -50,6 +50,9 @@ namespace Peldevio.ApplicationFramework.Interfaces
             return (string)m_Value;
         }
 
+        /// <summary>The same value of the same kind: a change between them is no change.</summary>
+        internal static bool Same(VariantValue a, VariantValue b) => a.IsString == b.IsString && a == b;
+
         public override bool Equals(object obj) => obj is VariantValue v && this == v;
         public override int GetHashCode() => ToString().GetHashCode();
 
