@@ -64,7 +64,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
         public DateTime? ActiveTime { get; private set; }
         public DateTime? AcknowledgeTime { get; private set; }
         public DateTime? NormalTime { get; private set; }
-        public List<string> HistoryLog { get; } = new List<string>();
 
         public string DisplayText => DynamicString?.Text ?? DefaultText;
         public string DisplayState => State.ToString();
@@ -145,8 +144,6 @@ namespace Peldevio.ApplicationFramework.Tools.Alarm
             if (state == AlarmState.Acknowledged || state == AlarmState.Normal && State == AlarmState.Inactive) AcknowledgeTime = now;
             if (state == AlarmState.Inactive || state == AlarmState.Normal && State != AlarmState.Inactive) NormalTime = now;
             State = state;
-            if (History)
-                HistoryLog.Add(now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + " " + state);
             Changed?.Invoke(this, EventArgs.Empty);
         }
 

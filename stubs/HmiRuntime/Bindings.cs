@@ -115,8 +115,12 @@ namespace Peldevio.ApplicationFramework.Common.Data
             finally { m_Pushing = false; }
         }
 
-        /// <summary>Writes the property's value to the tag through the converter.</summary>
-        public void Pull() => DataSource.Value = Converter.ConvertBack(m_Property.GetValue(m_Control));
+        /// <summary>Writes the property's value to the tag through the converter, then shows what the tag holds.</summary>
+        public void Pull()
+        {
+            DataSource.Value = Converter.ConvertBack(m_Property.GetValue(m_Control));
+            Push();
+        }
 
         internal static object ChangeType(object value, Type type)
         {

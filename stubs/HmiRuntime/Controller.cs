@@ -97,7 +97,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             return new VariantValue(counts * Gain + Offset);
         }
 
-        /// <summary>Writes a value in engineering units to the register, unscaled and held to the item's type.</summary>
+        /// <summary>Writes a value in engineering units to the register, unscaled and held to the range of the item's type.</summary>
         public void Write(VariantValue value)
         {
             if (!Container.Active)
@@ -110,8 +110,8 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             }
             else
             {
-                double counts = Math.Round(((double)value - Offset) / (Gain == 0 ? 1 : Gain));
-                raw = ((long)Clamp(counts)).ToString(CultureInfo.InvariantCulture);
+                double counts = ((double)value - Offset) / (Gain == 0 ? 1 : Gain);
+                raw = Clamp(counts).ToString("R", CultureInfo.InvariantCulture);
             }
             Container.Device.Set(Address, raw);
         }

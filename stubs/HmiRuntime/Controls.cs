@@ -41,7 +41,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
                 | ControlStyles.SupportsTransparentBackColor | ControlStyles.ResizeRedraw, true);
-            BlinkTick += () => { if (Blinking) Invalidate(); };
+            BlinkTick += () => { if (m_Blink || m_IsBlinkEnabled) Invalidate(); };
         }
 
         public string ScreenOwnerName { get; set; }
@@ -65,18 +65,60 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public new event EventHandler MouseDown;
 
         /// <summary>
-        /// True from a press whose security groups the current user lacks (after a refused or cancelled log-in)
-        /// until the next press: the control then does nothing.
+        /// True from a press whose security groups the current user lacks (after a refused or cancelled log-in),
+        /// or whose click and release were already given after a log-in, until the next press: the control then does nothing.
         /// </summary>
         protected bool Denied { get; private set; }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            bool askedLogIn = !HmiRuntime.Security.HasAccess(this);
             Denied = !HmiRuntime.Security.Demand(this);
-            if (Denied) return;
-            base.OnMouseDown(e);
-            MouseDown?.Invoke(this, e);
+            if (!Denied)
+            {
+                base.OnMouseDown(e);
+                MouseDown?.Invoke(this, e);
+            }
+            if (!askedLogIn)
+                return;
+            // The log-in dialog took the rest of the touch: end the press here, so that it acts once the log-in succeeded.
+            OnClick(e);
+            OnMouseUp(e);
+            Denied = true;
         }
+
+        /// <summary>A quick second touch is a touch of its own, not a double-click.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x0201, WM_LBUTTONDBLCLK = 0x0203;
+            if (m.Msg == WM_LBUTTONDBLCLK)
+                m.Msg = WM_LBUTTONDOWN;
+            base.WndProc(ref m);
+        }
+
+        /// <summary>Repaints the controls lying above the changed part: they draw what is beneath them.</summary>
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            base.OnInvalidated(e);
+            Control parent = Parent;
+            if (parent == null || s_Repainting)
+                return;
+            Rectangle changed = e.InvalidRect;
+            changed.Offset(Location);
+            s_Repainting = true;
+            try
+            {
+                for (int i = parent.Controls.GetChildIndex(this) - 1; i >= 0; i--)
+                {
+                    Control above = parent.Controls[i];
+                    if (above is BaseObject && above.Bounds.IntersectsWith(changed))
+                        above.Invalidate(new Rectangle(changed.X - above.Left, changed.Y - above.Top, changed.Width, changed.Height));
+                }
+            }
+            finally { s_Repainting = false; }
+        }
+
+        private static bool s_Repainting;
 
         protected override void OnClick(EventArgs e) { if (Denied) return; base.OnClick(e); Click?.Invoke(this, e); }
         protected override void OnMouseUp(MouseEventArgs e) { if (Denied) return; base.OnMouseUp(e); MouseUp?.Invoke(this, e); }
@@ -198,6 +240,8 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public BitmapEffectCF BitmapEffect { get; set; }
         public bool MultiLine { get; set; }
         public bool WordWrap { get; set; }
+
+        /// <summary>With AutoSize the control grows to hold its whole text, from the side its alignment keeps.</summary>
         public new bool AutoSize { get; set; }
 
         /// <summary>The text shown: the Text property, unless a subclass maps its value to another.</summary>
@@ -205,6 +249,29 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         /// <summary>The fill drawn under the text.</summary>
         protected virtual BrushCF Fill => Background;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize)
+                Fit(e.Graphics);
+            base.OnPaint(e);
+        }
+
+        private void Fit(Graphics g)
+        {
+            string text = DisplayText;
+            if (string.IsNullOrEmpty(text))
+                return;
+            Rectangle bounds = Bounds;
+            Size need;
+            using (Font font = CreateFont())
+                need = Size.Ceiling(WordWrap || MultiLine ? g.MeasureString(text, font, bounds.Width) : g.MeasureString(text, font));
+            int wider = Math.Max(0, need.Width - bounds.Width), higher = Math.Max(0, need.Height - bounds.Height);
+            if (wider == 0 && higher == 0)
+                return;
+            int left = TextHorizontalAlignment == "Center" ? bounds.Left - wider / 2 : TextHorizontalAlignment == "Right" ? bounds.Left - wider : bounds.Left;
+            Bounds = new Rectangle(left, bounds.Top, bounds.Width + wider, bounds.Height + higher);
+        }
 
         protected override void PaintContent(Graphics g)
         {
@@ -228,11 +295,15 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             {
                 VariantValue old = m_Value;
                 m_Value = value ?? new VariantValue();
+                HasValue = true;
                 Invalidate();
                 if (!VariantValue.Same(old, m_Value))
                     OnValueChanged(old);
             }
         }
+
+        /// <summary>True once a value is given, by a binding or a script.</summary>
+        protected bool HasValue { get; private set; }
 
         /// <summary>Called when the value has changed, from a binding or from the operator.</summary>
         protected virtual void OnValueChanged(VariantValue old) { }
@@ -240,7 +311,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected override string DisplayText => TextIntervalMapper != null ? TextIntervalMapper.Map(m_Value) : Text;
     }
 
-    public class Label : MultiTextBaseCF { }
+    /// <summary>A text of the screen: it fits its text unless the screen sets AutoSize = false.</summary>
+    public class Label : MultiTextBaseCF
+    {
+        public Label() { AutoSize = true; }
+
+        /// <summary>Without an interval mapper, a label given a value shows the value in place of its text.</summary>
+        protected override string DisplayText => TextIntervalMapper == null && HasValue ? Value.ToString() : base.DisplayText;
+    }
 
     /// <summary>A text control that may draw a symbol beside its text.</summary>
     public class TextRenderableControlCF : MultiTextBaseCF
@@ -351,14 +429,17 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             return Take(text);
         }
 
-        /// <summary>Sets the operator's value, writes it to the bound tag, then tells ValueChanged.</summary>
+        /// <summary>Sets the operator's value, writes it to the bound tag (which gives back what it then holds), then tells ValueChanged.</summary>
         private bool Take(VariantValue value)
         {
             VariantValue old = Value;
             m_Entering = true;
-            try { Value = value; }
+            try
+            {
+                Value = value;
+                RaiseOperatorChanged(nameof(Value));
+            }
             finally { m_Entering = false; }
-            RaiseOperatorChanged(nameof(Value));
             ValueChanged?.Invoke(this, new ValueChangedEventArgs(old, Value));
             return true;
         }
@@ -387,7 +468,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
                 return;
             }
             if (!double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double number) || !Enter(number))
-                MessageBox.Show(string.Format(CultureInfo.InvariantCulture, "Enter a number from {0} to {1}.", MinValue, MaxValue), Name);
+                MessageBox.Show(ValidateValueOnInput ? string.Format(CultureInfo.InvariantCulture, "Enter a number from {0} to {1}.", MinValue, MaxValue) : "Enter a number.", Name);
         }
     }
 

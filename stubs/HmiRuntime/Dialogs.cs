@@ -9,15 +9,22 @@ namespace HmiRuntime
 {
     public static class Dialogs
     {
-        internal static Form NewDialog(string title, int width, int height) => new Form
+        /// <summary>A dialog in the middle of the panel's window.</summary>
+        internal static Form NewDialog(string title, int width, int height)
         {
-            Text = title,
-            StartPosition = FormStartPosition.CenterScreen,
-            ClientSize = new Size(width, height),
-            FormBorderStyle = FormBorderStyle.FixedDialog,
-            MinimizeBox = false,
-            MaximizeBox = false,
-        };
+            var dialog = new Form
+            {
+                Text = title,
+                StartPosition = FormStartPosition.Manual,
+                ClientSize = new Size(width, height),
+                FormBorderStyle = FormBorderStyle.FixedDialog,
+                MinimizeBox = false,
+                MaximizeBox = false,
+            };
+            Rectangle panel = Peldevio.ApplicationFramework.Controls.Controls.ScreenHost.Instance.Window?.Bounds ?? Screen.PrimaryScreen.Bounds;
+            dialog.Location = new Point(panel.Left + Math.Max(0, (panel.Width - dialog.Width) / 2), panel.Top + Math.Max(0, (panel.Height - dialog.Height) / 2));
+            return dialog;
+        }
 
         internal static T Add<T>(Form dialog, T control, int x, int y, int width, int height) where T : Control
         {

@@ -102,10 +102,14 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         }
     }
 
-    /// <summary>The drawn parts of a screen, in drawing order: each is put above the ones before.</summary>
+    /// <summary>
+    /// The drawn parts of a screen, in drawing order: each is put above the drawn parts before it and under the
+    /// screen's controls (check boxes, lists and the like), which stay on top.
+    /// </summary>
     public class DrawingPrimitiveCollection
     {
         private readonly System.Windows.Forms.Form m_Owner;
+        private int m_Count;
 
         public DrawingPrimitiveCollection(System.Windows.Forms.Form owner) { m_Owner = owner; }
 
@@ -113,7 +117,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             var control = (Control)primitive;
             m_Owner.Controls.Add(control);
-            control.BringToFront();
+            m_Owner.Controls.SetChildIndex(control, m_Owner.Controls.Count - 1 - m_Count++);
         }
     }
 

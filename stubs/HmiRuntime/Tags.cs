@@ -62,6 +62,9 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public BEDATATYPE DataType { get; }
         public AccessRights AccessRights { get; set; }
 
+        /// <summary>A non-volatile local tag keeps its value across a restart of the program.</summary>
+        public bool NonVolatile { get; protected set; }
+
         /// <summary>The controller item this tag reads and writes, or null for a local tag.</summary>
         public DataItem Source { get; private set; }
 
@@ -77,7 +80,12 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             {
                 VariantValue coerced = Coerce(value);
                 if (Source != null && (AccessRights & AccessRights.Write) != 0)
+                {
                     Source.Write(coerced);
+                    // The tag holds what the controller took: a value beyond the register's range stands at its limit.
+                    if ((AccessRights & AccessRights.Read) != 0)
+                        coerced = Coerce(Source.Read() ?? coerced);
+                }
                 Update(coerced);
             }
         }
@@ -156,6 +164,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
             BEDATATYPE controllerDataType, string description, short indexRegister, string alarmText, string unit)
             : base(name, dataType, accessRights)
         {
+            NonVolatile = nonVolatile;
         }
 
         /// <summary>Where the value comes from. The scaling stands on the controller item, which applies it once.</summary>
@@ -182,6 +191,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
         public LightweightTag(string name, string dataSource, int pollInterval, BEDATATYPE dataType, bool nonVolatile, string description, VariantValue initialValue)
             : base(name, dataType, AccessRights.ReadWrite)
         {
+            NonVolatile = nonVolatile;
             DataSourceName = dataSource;
             InitialValue = initialValue;
         }
@@ -235,6 +245,7 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                     tag.Update(tag.Coerce(tag.InitialValue));
             }
             HmiRuntime.SystemTags.Attach(GlobalDataItems.OfType<SystemDataItem>());
+            HmiRuntime.NonVolatileTags.Attach(AllTags.Where(t => t.NonVolatile && t.Source == null).ToList());
             // The controller's first values come once every tag stands tied and the runtime's own tags are filled,
             // as on the panel, where they arrive with the first poll after the start.
             foreach (TagBase tag in AllTags.Where(t => t.Source != null))
@@ -255,6 +266,37 @@ namespace Peldevio.ApplicationFramework.Tools.OpcClient
                 for (int i = 0; i < list.Items.Count; i++)
                     ((DataSourceContainer)list.Items[i]).Active = list.GetItemChecked(i);
             }
+        }
+    }
+}
+
+namespace HmiRuntime
+{
+    using System.IO;
+    using Peldevio.ApplicationFramework.Tools.OpcClient;
+
+    /// <summary>The values of the non-volatile local tags, kept in a plain file in the data folder: one name=value a line.</summary>
+    public static class NonVolatileTags
+    {
+        public static string File => Path.Combine(Settings.DataFolder, "nonvolatile.txt");
+
+        /// <summary>Gives the tags the values the program kept when it last ran, then keeps each change.</summary>
+        public static void Attach(IList<TagBase> tags)
+        {
+            if (System.IO.File.Exists(File))
+                foreach (string[] pair in System.IO.File.ReadAllLines(File).Select(l => l.Split(new[] { '=' }, 2)).Where(p => p.Length == 2))
+                {
+                    TagBase tag = tags.FirstOrDefault(t => t.Name == pair[0]);
+                    tag?.Update(tag.Coerce(new VariantValue(pair[1])));
+                }
+            foreach (TagBase tag in tags)
+                tag.ValueChange += (s, e) => Save(tags);
+        }
+
+        private static void Save(IList<TagBase> tags)
+        {
+            Directory.CreateDirectory(Settings.DataFolder);
+            System.IO.File.WriteAllLines(File, tags.Select(t => t.Name + "=" + t.Value.ToString()));
         }
     }
 }

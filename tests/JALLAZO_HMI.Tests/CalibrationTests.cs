@@ -64,8 +64,8 @@ namespace JALLAZO_HMI.Tests
         public void TransFilterTakesTheAverageCountsAndShowsTheSwitchState()
         {
             Form screen = Show("Trans_Filter");
-            Assert.True(Enter(screen, "m_numAverageCounts", 640));
-            Assert.Equal(640, Value("TransFilter_AverageCounts"));
+            Assert.True(Enter(screen, "m_numAverageCounts", 200));
+            Assert.Equal(200, Value("TransFilter_AverageCounts"));
             m_Program.SetRegisters(Register(Globals.Tags.TransFilter_State, 1));
             Assert.Equal(1, m_Program.Ui(() => (double)((AnalogNumeric)m_Program.Find(screen, "m_AnalogNumeric2")).Value));
             Assert.False(m_Program.Ui(() => ((AnalogNumeric)m_Program.Find(screen, "m_AnalogNumeric2")).Enter(0)));

@@ -36,13 +36,16 @@ namespace JALLAZO_HMI.Tests
             Form screen = Show(Globals.HMI_Diagnostics);
             m_Program.Ui(() =>
             {
-                Assert.Equal((double)Globals.Tags.SystemTagCPULoad.Value, (double)((MeterBaseCF)m_Program.Find(screen, "m_CircularMeter2")).Value);
-                Assert.Equal((double)Globals.Tags.SystemTagInternalTemperature.Value, (double)((MeterBaseCF)m_Program.Find(screen, "m_CircularMeter3")).Value);
-                Assert.Equal((double)Globals.Tags.SystemTagUsedRAMPercent.Value, (double)((MeterBaseCF)m_Program.Find(screen, "m_LinearMeter1")).Value);
-                Assert.Equal((double)Globals.Tags.SystemTagUsedStoragePercent.Value, (double)((MeterBaseCF)m_Program.Find(screen, "m_LinearMeter2")).Value);
-                Assert.Equal(Globals.Tags.SystemTagCurrentUser.Value.ToString(), ((MultiTextBaseCF)m_Program.Find(screen, "m_Text16")).Value.ToString());
-                Assert.Equal((double)Globals.Tags.SystemTagCommunicationErrors.Value, (double)((MultiTextBaseCF)m_Program.Find(screen, "m_Text3")).Value);
-                Assert.Equal(Globals.Tags.HmiFirmwareNumber.Value.ToString(), ((MultiTextBaseCF)m_Program.Find(screen, "m_Text4")).Value.ToString());
+                // Distinct values, given and read before the runtime fills the system tags again.
+                Globals.Tags.SystemTagCPULoad.Value = 31;
+                Globals.Tags.SystemTagInternalTemperature.Value = 42;
+                Globals.Tags.SystemTagUsedRAMPercent.Value = 53;
+                Globals.Tags.SystemTagUsedStoragePercent.Value = 64;
+                Globals.Tags.SystemTagCommunicationErrors.Value = 5;
+                Globals.Tags.HmiFirmwareNumber.Value = "9.8.7";
+                Assert.Equal(new double[] { 31, 42, 53, 64 }, new[] { "m_CircularMeter2", "m_CircularMeter3", "m_LinearMeter1", "m_LinearMeter2" }.Select(n => (double)((MeterBaseCF)m_Program.Find(screen, n)).Value));
+                // Nobody is logged in: the current user is empty, not the placeholder "Text".
+                Assert.Equal(new[] { "", "5", "9.8.7" }, new[] { "m_Text16", "m_Text3", "m_Text4" }.Select(n => Shown(m_Program.Find(screen, n))));
             });
         }
 

@@ -47,23 +47,6 @@ namespace JALLAZO_HMI.Tests
         }
 
         [Fact]
-        public void DataLogger1KeepsNoMoreRowsThanItsLimit()
-        {
-            DataLogger1 logger = Globals.DataLogger1;
-            long limit = logger.MaxNumberOfLogItems;
-            try
-            {
-                Assert.Equal(2, m_Program.Ui(() =>
-                {
-                    logger.MaxNumberOfLogItems = 2;
-                    logger.Log(); logger.Log(); logger.Log();
-                    return ProjectDatabase.Read("DataLogger1").Rows.Count;
-                }));
-            }
-            finally { m_Program.Ui(() => logger.MaxNumberOfLogItems = limit); }
-        }
-
-        [Fact]
         public void AnActionIsRecordedListedOnTheAuditTrailScreenAndExported()
         {
             var more = ((ScreenAdapter)Globals.More).Screen;

@@ -36,6 +36,10 @@ namespace JALLAZO_HMI.Tests
         protected static string Register(TagBase tag, double value) =>
             tag.Source.Address + "=" + ((value - tag.Source.Offset) / tag.Source.Gain).ToString(CultureInfo.InvariantCulture);
 
+        /// <summary>The text a control shows on the screen.</summary>
+        protected static string Shown(System.Windows.Forms.Control text) =>
+            (string)typeof(TextBase).GetProperty("DisplayText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(text);
+
         /// <summary>The raw value the controller holds in the tag's register.</summary>
         protected string RegisterValue(TagBase tag) => m_Program.Ui(() => DataSourceContainer.All[0].Device.Get(tag.Source.Address));
     }

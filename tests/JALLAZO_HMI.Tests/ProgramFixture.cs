@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -28,6 +29,8 @@ namespace JALLAZO_HMI.Tests
             Environment.SetEnvironmentVariable("HMI_REGISTER_FILE", RegisterFile);
             Environment.SetEnvironmentVariable("HMI_IDLE_SECONDS", "86400");
             File.WriteAllText(RegisterFile, "40000=1\n");
+            // The non-volatile tags as a run before left them: its last panel was GaugePanel5.
+            File.WriteAllText(Path.Combine(Folder, "nonvolatile.txt"), "LastScreen=1\n");
             m_Thread = new Thread(() => typeof(Globals).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }));
             m_Thread.SetApartmentState(ApartmentState.STA);
             m_Thread.IsBackground = true;
@@ -63,7 +66,7 @@ namespace JALLAZO_HMI.Tests
         /// <summary>The named control of a screen (its m_ name).</summary>
         public Control Find(Peldevio.ApplicationFramework.Controls.Controls.Form screen, string name) => Ui(() => screen.Controls.Find(name, true)[0]);
 
-        /// <summary>Presses a control as a finger does: down, click, up, on the program's thread; returns when it is done.</summary>
+        /// <summary>Presses a control as a finger does, at its place (what lies on top there takes the touch): down, click, up, on the program's thread; returns when it is done.</summary>
         public void Press(Control control) => Ui(() => Touch(control));
 
         /// <summary>Starts a press and returns at once, for a press that opens a dialog.</summary>
@@ -71,6 +74,8 @@ namespace JALLAZO_HMI.Tests
 
         private static void Touch(Control control)
         {
+            Point middle = new Point(control.Left + control.Width / 2, control.Top + control.Height / 2);
+            control = control.Parent.GetChildAtPoint(middle, GetChildAtPointSkip.Invisible) ?? control.Parent;
             var at = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
             Raise(control, "OnMouseDown", at);
             Raise(control, "OnClick", EventArgs.Empty);

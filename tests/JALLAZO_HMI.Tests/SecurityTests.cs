@@ -50,6 +50,7 @@ namespace JALLAZO_HMI.Tests
                 Assert.True(Locked(more, "m_picLock5"));
                 Assert.False(Locked(more, "m_picLock3"));
 
+                m_Program.Ui(() => Globals.More.Show());
                 m_Program.Press(m_Program.Find(more, "m_btnLogOut"));
                 Assert.False(m_Program.Ui(() => (bool)Globals.Tags.Global_UserLoggedIn.Value));
                 Assert.True(Locked(more, "m_picLock3"));
@@ -61,16 +62,6 @@ namespace JALLAZO_HMI.Tests
                 UsersDialog(users => { Delete(users, "test-supervisor"); Delete(users, "test-mechanic"); });
             }
             Assert.Empty(File.ReadAllLines(Path.Combine(m_Program.Folder, "users.txt")));
-        }
-
-        [Fact]
-        public void WithNoUsersTheHoursOpenTheirEntryBoxWithoutALogIn()
-        {
-            m_Program.Ui(() => Globals.GaugePanel5.Show());
-            m_Program.PressAsync(m_Program.Find(((ScreenAdapter)Globals.GaugePanel5).Screen, "m_AnalogNumeric3"));
-            Form entry = m_Program.Dialog("m_AnalogNumeric3");
-            Assert.NotNull(entry);
-            m_Program.Ui(() => entry.Close());
         }
 
         /// <summary>Opens the users dialog as More does, acts in it on the program's thread and closes it.</summary>

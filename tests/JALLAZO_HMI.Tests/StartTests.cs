@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using Peldevio.ApplicationFramework.Generated;
 using Xunit;
 
 namespace JALLAZO_HMI.Tests
@@ -11,9 +13,16 @@ namespace JALLAZO_HMI.Tests
         public StartTests(ProgramFixture program) { m_Program = program; }
 
         [Fact]
-        public void MainGoesFromHomeThroughTheLogoToTheImperialGaugePanel()
+        public void MainGoesFromHomeThroughTheLogoToTheGaugePanelTheRunBeforeShowedLast()
         {
-            Assert.Equal(new[] { "Home", "Logo_Screen", "GaugePanel4" }, m_Program.Ui(() => m_Program.Screens.History).Take(3));
+            Assert.Equal(new[] { "Home", "Logo_Screen", "GaugePanel5" }, m_Program.Ui(() => m_Program.Screens.History).Take(3));
+        }
+
+        [Fact]
+        public void TheGaugePanelShownIsKeptForTheNextStart()
+        {
+            m_Program.Ui(() => Globals.GaugePanel4.Show());
+            Assert.Contains("LastScreen=0", File.ReadAllLines(Path.Combine(m_Program.Folder, "nonvolatile.txt")));
         }
     }
 }

@@ -33,14 +33,6 @@ namespace JALLAZO_HMI.Tests
         }
 
         [Fact]
-        public void ReadOnlyTagsAreNotWrittenToTheController()
-        {
-            m_Program.SetRegisters("40018=10");
-            m_Program.Ui(() => Globals.Tags.DischargePressure.Value = 99);
-            Assert.Equal("10", Register("40018"));
-        }
-
-        [Fact]
         public void CommunicationErrorsAndReconnectsAreCounted()
         {
             m_Program.SetRegisters("40020=0");

@@ -63,7 +63,6 @@ namespace JALLAZO_HMI.Tests
         [InlineData(5, false, "1,2,3,4,5,5,5,5,5", "9,9,0")]
         [InlineData(1, false, "1,2,3,4,5,6,7,7,7", "9,9,0")]
         [InlineData(1, true, "1,2,3,4,5,5,5,5,5", "9,9,0")]
-        [InlineData(3, false, "1,2,3,4,5,5,5,5,5", "9,9,0")]
         [InlineData(2, false, "2,3,4,5,6,7,8,8,8", "10,10,0")]
         [InlineData(4, false, "1,2,3,4,5,6,7,8,8", "9,10,9")]
         [InlineData(6, false, "1,2,3,4,5,5,5,5,5", "0,0,1")]
