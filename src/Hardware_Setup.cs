@@ -30,6 +30,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       m_btnEngine.Click += m_btnEngine_Action_Click;
       m_btnTransmission.Click += m_btnTransmission_Action_Click;
       m_btnPump.Click += m_btnPump_Action_Click;
+      m_btnHMI.Click += m_btnHMI_Action_Click;
       m_Picture1.MouseUp += m_Picture1_Action_MouseUp;
 
       ApplyLanguageInitialize();
@@ -39,6 +40,7 @@ namespace Peldevio.ApplicationFramework.Generated {
     protected ButtonCFAdapter btnEngine { get { return AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnEngine); } }
     protected ButtonCFAdapter btnTransmission { get { return AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnTransmission); } }
     protected ButtonCFAdapter btnPump { get { return AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnPump); } }
+    protected ButtonCFAdapter btnHMI { get { return AdapterService.CreateAdapter<ButtonCFAdapter>(m_btnHMI); } }
     protected RenderableCFAdapter Picture2 { get { return AdapterService.CreateAdapter<RenderableCFAdapter>(m_Picture2); } }
     protected RenderableCFAdapter Picture1 { get { return AdapterService.CreateAdapter<RenderableCFAdapter>(m_Picture1); } }
     protected ShapeCFAdapter Rectangle7 { get { return AdapterService.CreateAdapter<ShapeCFAdapter>(m_Rectangle7); } }
@@ -53,6 +55,8 @@ namespace Peldevio.ApplicationFramework.Generated {
       var symbolIntervalMapper5 = new SymbolIntervalMapper();
       this.m_btnPump = new Peldevio.ApplicationFramework.Controls.Controls.Button();
       var symbolIntervalMapper6 = new SymbolIntervalMapper();
+      this.m_btnHMI = new Peldevio.ApplicationFramework.Controls.Controls.Button();
+      var symbolIntervalMapper7 = new SymbolIntervalMapper();
       this.m_Picture2 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
       this.m_Picture1 = new Peldevio.ApplicationFramework.Controls.Symbol.PictureCF();
       this.m_Rectangle7 = new Peldevio.ApplicationFramework.Controls.Controls.RectangleCF();
@@ -61,6 +65,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       ((System.ComponentModel.ISupportInitialize)(this.m_btnEngine)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_btnTransmission)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_btnPump)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.m_btnHMI)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_Picture2)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_Picture1)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).BeginInit();
@@ -101,7 +106,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_btnEngine.ForceTransparency = true;
       this.m_btnEngine.Height = 32;
       this.m_btnEngine.IndicatorMargin = null;
-      this.m_btnEngine.Left = 110;
+      this.m_btnEngine.Left = 188;
       this.m_btnEngine.Name = "m_btnEngine";
       this.m_btnEngine.RequiresTransparency = true;
       this.m_btnEngine.ScreenOwnerName = "Hardware_Setup";
@@ -128,7 +133,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_btnTransmission.ForceTransparency = true;
       this.m_btnTransmission.Height = 32;
       this.m_btnTransmission.IndicatorMargin = null;
-      this.m_btnTransmission.Left = 302;
+      this.m_btnTransmission.Left = 426;
       this.m_btnTransmission.Name = "m_btnTransmission";
       this.m_btnTransmission.RequiresTransparency = true;
       this.m_btnTransmission.ScreenOwnerName = "Hardware_Setup";
@@ -155,7 +160,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_btnPump.ForceTransparency = true;
       this.m_btnPump.Height = 32;
       this.m_btnPump.IndicatorMargin = null;
-      this.m_btnPump.Left = 494;
+      this.m_btnPump.Left = 188;
       this.m_btnPump.Name = "m_btnPump";
       this.m_btnPump.RequiresTransparency = true;
       this.m_btnPump.ScreenOwnerName = "Hardware_Setup";
@@ -163,23 +168,50 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_btnPump.TextHeight = 21;
       this.m_btnPump.TextValue = 0D;
       this.m_btnPump.TextWidth = 186;
-      this.m_btnPump.Top = 108;
+      this.m_btnPump.Top = 150;
       this.m_btnPump.Value = 0D;
       this.m_btnPump.VisibleDynamicsValue = true;
       this.m_btnPump.VisualPropertiesHashCode = 1830346119;
       this.m_btnPump.Width = 196;
       // 
+      // m_btnHMI
+      // 
+      this.m_btnHMI.Background = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255))))), System.Drawing.Color.FromArgb(((int)(((byte)(212)))), ((int)(((byte)(208)))), ((int)(((byte)(200))))), Peldevio.ApplicationFramework.Interfaces.FillDirection.ToLeft);
+      this.m_btnHMI.BlinkDynamicsValue = false;
+      this.m_btnHMI.Bold = true;
+      this.m_btnHMI.BorderBrush = new BrushCF(System.Drawing.Color.FromArgb(((int)(((byte)(112)))), ((int)(((byte)(112)))), ((int)(((byte)(112))))), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.None);
+      this.m_btnHMI.BorderThickness = new ThicknessCF(1d, 1d, 1d, 1d);
+      this.m_btnHMI.EnabledDynamicsValue = true;
+      this.m_btnHMI.FontFamily = "Arial Unicode MS";
+      this.m_btnHMI.FontSizePixels = ((ushort)(16));
+      this.m_btnHMI.ForceTransparency = true;
+      this.m_btnHMI.Height = 32;
+      this.m_btnHMI.IndicatorMargin = null;
+      this.m_btnHMI.Left = 426;
+      this.m_btnHMI.Name = "m_btnHMI";
+      this.m_btnHMI.RequiresTransparency = true;
+      this.m_btnHMI.ScreenOwnerName = "Hardware_Setup";
+      this.m_btnHMI.SymbolIntervalMapper = symbolIntervalMapper7;
+      this.m_btnHMI.TextHeight = 21;
+      this.m_btnHMI.TextValue = 0D;
+      this.m_btnHMI.TextWidth = 186;
+      this.m_btnHMI.Top = 150;
+      this.m_btnHMI.Value = 0D;
+      this.m_btnHMI.VisibleDynamicsValue = true;
+      this.m_btnHMI.VisualPropertiesHashCode = 1830346119;
+      this.m_btnHMI.Width = 196;
+      // 
       // m_Picture2
       // 
       this.m_Picture2.BlinkDynamicsValue = false;
       this.m_Picture2.EnabledDynamicsValue = true;
-      this.m_Picture2.Height = 285;
+      this.m_Picture2.Height = 262;
       this.m_Picture2.Left = 243;
       this.m_Picture2.Name = "m_Picture2";
       this.m_Picture2.ScreenOwnerName = "Hardware_Setup";
       this.m_Picture2.Stretch = true;
       this.m_Picture2.SymbolName = "pump selected2 (2)";
-      this.m_Picture2.Top = 167;
+      this.m_Picture2.Top = 190;
       this.m_Picture2.Transparent = true;
       this.m_Picture2.VisibleDynamicsValue = true;
       this.m_Picture2.Width = 359;
@@ -289,6 +321,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.DrawingPrimitives.Add(this.m_btnEngine);
       this.DrawingPrimitives.Add(this.m_btnTransmission);
       this.DrawingPrimitives.Add(this.m_btnPump);
+      this.DrawingPrimitives.Add(this.m_btnHMI);
       this.DrawingPrimitives.Add(this.m_Picture2);
       this.DrawingPrimitives.Add(this.m_Picture1);
       this.DrawingPrimitives.Add(this.m_Rectangle7);
@@ -297,6 +330,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       ((System.ComponentModel.ISupportInitialize)(this.m_btnEngine)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_btnTransmission)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_btnPump)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.m_btnHMI)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_Picture2)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_Picture1)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.m_Text3)).EndInit();
@@ -322,6 +356,11 @@ namespace Peldevio.ApplicationFramework.Generated {
       Globals.Pump_Hardware_Setup.Show();
     }
 
+    void m_btnHMI_Action_Click(object sender, EventArgs e) {
+      GlobalsBase.AuditTrailService.LogAction("m_btnHMI", "Click", "Show Screen", "HMI_Setup", "Default", "");
+      Globals.HMI_Setup.Show();
+    }
+
     void m_Picture1_Action_MouseUp(object sender, EventArgs e) {
       GlobalsBase.AuditTrailService.LogAction("m_Picture1", "MouseUp", "Show Screen", "More", "Default", "");
       Globals.More.Show();
@@ -334,6 +373,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_btnEngine.Text = resources.GetText("Hardware_Setup.btnEngine.Text", "Engine");
       this.m_btnTransmission.Text = resources.GetText("Hardware_Setup.btnTransmission.Text", "Transmission");
       this.m_btnPump.Text = resources.GetText("Hardware_Setup.btnPump.Text", "Pump");
+      this.m_btnHMI.Text = resources.GetText("Hardware_Setup.btnHMI.Text", "HMI");
       this.m_Text3.Text = resources.GetText("Hardware_Setup.Text3.Text", "SELECT ENGINE, TRANSMISSION OR PUMP");
       MultiLanguageCFExtension.ApplyResourcesOnForm(this);
     }
@@ -381,6 +421,7 @@ namespace Peldevio.ApplicationFramework.Generated {
     Peldevio.ApplicationFramework.Controls.Controls.Button m_btnEngine;
     Peldevio.ApplicationFramework.Controls.Controls.Button m_btnTransmission;
     Peldevio.ApplicationFramework.Controls.Controls.Button m_btnPump;
+    Peldevio.ApplicationFramework.Controls.Controls.Button m_btnHMI;
     Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture2;
     Peldevio.ApplicationFramework.Controls.Symbol.PictureCF m_Picture1;
     Peldevio.ApplicationFramework.Controls.Controls.RectangleCF m_Rectangle7;

@@ -175,16 +175,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtTransOilPress.FontFamily = "Arial Unicode MS";
       this.m_txtTransOilPress.FontSizePixels = ((ushort)(15));
       this.m_txtTransOilPress.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
-      this.m_txtTransOilPress.Height = 40;
-      this.m_txtTransOilPress.Left = 120;
+      this.m_txtTransOilPress.Height = 56;
+      this.m_txtTransOilPress.Left = 145;
       this.m_txtTransOilPress.MultiLine = true;
       this.m_txtTransOilPress.Name = "m_txtTransOilPress";
       this.m_txtTransOilPress.ScreenOwnerName = "Trip_Conditions";
       this.m_txtTransOilPress.TextHorizontalAlignment = "Left";
       this.m_txtTransOilPress.TextVerticalAlignment = "Center";
-      this.m_txtTransOilPress.Top = 120;
+      this.m_txtTransOilPress.Top = 112;
       this.m_txtTransOilPress.VisibleDynamicsValue = true;
-      this.m_txtTransOilPress.Width = 230;
+      this.m_txtTransOilPress.Width = 200;
       this.m_txtTransOilPress.WordWrap = true;
       // 
       // m_chkTransOilPress
@@ -195,7 +195,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_chkTransOilPress.FontFamily = "Arial Unicode MS";
       this.m_chkTransOilPress.FontSizePixels = 16;
       this.m_chkTransOilPress.ForeColor = System.Drawing.Color.Black;
-      this.m_chkTransOilPress.Location = new System.Drawing.Point(360, 130);
+      this.m_chkTransOilPress.Location = new System.Drawing.Point(350, 130);
       this.m_chkTransOilPress.Name = "m_chkTransOilPress";
       this.m_chkTransOilPress.Size = new System.Drawing.Size(21, 20);
       this.m_chkTransOilPress.TabIndex = int.MaxValue;
@@ -210,16 +210,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtTransOilPressCondition.FontFamily = "Arial Unicode MS";
       this.m_txtTransOilPressCondition.FontSizePixels = ((ushort)(15));
       this.m_txtTransOilPressCondition.Foreground = System.Drawing.Color.Black;
-      this.m_txtTransOilPressCondition.Height = 40;
-      this.m_txtTransOilPressCondition.Left = 390;
+      this.m_txtTransOilPressCondition.Height = 56;
+      this.m_txtTransOilPressCondition.Left = 376;
       this.m_txtTransOilPressCondition.MultiLine = true;
       this.m_txtTransOilPressCondition.Name = "m_txtTransOilPressCondition";
       this.m_txtTransOilPressCondition.ScreenOwnerName = "Trip_Conditions";
       this.m_txtTransOilPressCondition.TextHorizontalAlignment = "Left";
       this.m_txtTransOilPressCondition.TextVerticalAlignment = "Center";
-      this.m_txtTransOilPressCondition.Top = 120;
+      this.m_txtTransOilPressCondition.Top = 112;
       this.m_txtTransOilPressCondition.VisibleDynamicsValue = true;
-      this.m_txtTransOilPressCondition.Width = 150;
+      this.m_txtTransOilPressCondition.Width = 168;
       this.m_txtTransOilPressCondition.WordWrap = true;
       // 
       // m_numTransOilPress
@@ -240,7 +240,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_numTransOilPress.TextHorizontalAlignment = "Right";
       this.m_numTransOilPress.Top = 124;
       this.m_numTransOilPress.VisibleDynamicsValue = true;
-      this.m_numTransOilPress.Width = 130;
+      this.m_numTransOilPress.Width = 114;
       // 
       // m_txtTransOilTemp
       // 
@@ -251,16 +251,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtTransOilTemp.FontFamily = "Arial Unicode MS";
       this.m_txtTransOilTemp.FontSizePixels = ((ushort)(15));
       this.m_txtTransOilTemp.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
-      this.m_txtTransOilTemp.Height = 40;
-      this.m_txtTransOilTemp.Left = 120;
+      this.m_txtTransOilTemp.Height = 56;
+      this.m_txtTransOilTemp.Left = 145;
       this.m_txtTransOilTemp.MultiLine = true;
       this.m_txtTransOilTemp.Name = "m_txtTransOilTemp";
       this.m_txtTransOilTemp.ScreenOwnerName = "Trip_Conditions";
       this.m_txtTransOilTemp.TextHorizontalAlignment = "Left";
       this.m_txtTransOilTemp.TextVerticalAlignment = "Center";
-      this.m_txtTransOilTemp.Top = 184;
+      this.m_txtTransOilTemp.Top = 176;
       this.m_txtTransOilTemp.VisibleDynamicsValue = true;
-      this.m_txtTransOilTemp.Width = 230;
+      this.m_txtTransOilTemp.Width = 200;
       this.m_txtTransOilTemp.WordWrap = true;
       // 
       // m_chkTransOilTemp
@@ -271,7 +271,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_chkTransOilTemp.FontFamily = "Arial Unicode MS";
       this.m_chkTransOilTemp.FontSizePixels = 16;
       this.m_chkTransOilTemp.ForeColor = System.Drawing.Color.Black;
-      this.m_chkTransOilTemp.Location = new System.Drawing.Point(360, 194);
+      this.m_chkTransOilTemp.Location = new System.Drawing.Point(350, 194);
       this.m_chkTransOilTemp.Name = "m_chkTransOilTemp";
       this.m_chkTransOilTemp.Size = new System.Drawing.Size(21, 20);
       this.m_chkTransOilTemp.TabIndex = int.MaxValue;
@@ -286,16 +286,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtTransOilTempCondition.FontFamily = "Arial Unicode MS";
       this.m_txtTransOilTempCondition.FontSizePixels = ((ushort)(15));
       this.m_txtTransOilTempCondition.Foreground = System.Drawing.Color.Black;
-      this.m_txtTransOilTempCondition.Height = 40;
-      this.m_txtTransOilTempCondition.Left = 390;
+      this.m_txtTransOilTempCondition.Height = 56;
+      this.m_txtTransOilTempCondition.Left = 376;
       this.m_txtTransOilTempCondition.MultiLine = true;
       this.m_txtTransOilTempCondition.Name = "m_txtTransOilTempCondition";
       this.m_txtTransOilTempCondition.ScreenOwnerName = "Trip_Conditions";
       this.m_txtTransOilTempCondition.TextHorizontalAlignment = "Left";
       this.m_txtTransOilTempCondition.TextVerticalAlignment = "Center";
-      this.m_txtTransOilTempCondition.Top = 184;
+      this.m_txtTransOilTempCondition.Top = 176;
       this.m_txtTransOilTempCondition.VisibleDynamicsValue = true;
-      this.m_txtTransOilTempCondition.Width = 150;
+      this.m_txtTransOilTempCondition.Width = 168;
       this.m_txtTransOilTempCondition.WordWrap = true;
       // 
       // m_numTransOilTemp
@@ -316,7 +316,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_numTransOilTemp.TextHorizontalAlignment = "Right";
       this.m_numTransOilTemp.Top = 188;
       this.m_numTransOilTemp.VisibleDynamicsValue = true;
-      this.m_numTransOilTemp.Width = 130;
+      this.m_numTransOilTemp.Width = 114;
       // 
       // m_txtPumpOilPress
       // 
@@ -327,16 +327,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtPumpOilPress.FontFamily = "Arial Unicode MS";
       this.m_txtPumpOilPress.FontSizePixels = ((ushort)(15));
       this.m_txtPumpOilPress.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
-      this.m_txtPumpOilPress.Height = 40;
-      this.m_txtPumpOilPress.Left = 120;
+      this.m_txtPumpOilPress.Height = 56;
+      this.m_txtPumpOilPress.Left = 145;
       this.m_txtPumpOilPress.MultiLine = true;
       this.m_txtPumpOilPress.Name = "m_txtPumpOilPress";
       this.m_txtPumpOilPress.ScreenOwnerName = "Trip_Conditions";
       this.m_txtPumpOilPress.TextHorizontalAlignment = "Left";
       this.m_txtPumpOilPress.TextVerticalAlignment = "Center";
-      this.m_txtPumpOilPress.Top = 248;
+      this.m_txtPumpOilPress.Top = 240;
       this.m_txtPumpOilPress.VisibleDynamicsValue = true;
-      this.m_txtPumpOilPress.Width = 230;
+      this.m_txtPumpOilPress.Width = 200;
       this.m_txtPumpOilPress.WordWrap = true;
       // 
       // m_chkPumpOilPress
@@ -347,7 +347,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_chkPumpOilPress.FontFamily = "Arial Unicode MS";
       this.m_chkPumpOilPress.FontSizePixels = 16;
       this.m_chkPumpOilPress.ForeColor = System.Drawing.Color.Black;
-      this.m_chkPumpOilPress.Location = new System.Drawing.Point(360, 258);
+      this.m_chkPumpOilPress.Location = new System.Drawing.Point(350, 258);
       this.m_chkPumpOilPress.Name = "m_chkPumpOilPress";
       this.m_chkPumpOilPress.Size = new System.Drawing.Size(21, 20);
       this.m_chkPumpOilPress.TabIndex = int.MaxValue;
@@ -362,16 +362,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtPumpOilPressCondition.FontFamily = "Arial Unicode MS";
       this.m_txtPumpOilPressCondition.FontSizePixels = ((ushort)(15));
       this.m_txtPumpOilPressCondition.Foreground = System.Drawing.Color.Black;
-      this.m_txtPumpOilPressCondition.Height = 40;
-      this.m_txtPumpOilPressCondition.Left = 390;
+      this.m_txtPumpOilPressCondition.Height = 56;
+      this.m_txtPumpOilPressCondition.Left = 376;
       this.m_txtPumpOilPressCondition.MultiLine = true;
       this.m_txtPumpOilPressCondition.Name = "m_txtPumpOilPressCondition";
       this.m_txtPumpOilPressCondition.ScreenOwnerName = "Trip_Conditions";
       this.m_txtPumpOilPressCondition.TextHorizontalAlignment = "Left";
       this.m_txtPumpOilPressCondition.TextVerticalAlignment = "Center";
-      this.m_txtPumpOilPressCondition.Top = 248;
+      this.m_txtPumpOilPressCondition.Top = 240;
       this.m_txtPumpOilPressCondition.VisibleDynamicsValue = true;
-      this.m_txtPumpOilPressCondition.Width = 150;
+      this.m_txtPumpOilPressCondition.Width = 168;
       this.m_txtPumpOilPressCondition.WordWrap = true;
       // 
       // m_numPumpOilPress
@@ -392,7 +392,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_numPumpOilPress.TextHorizontalAlignment = "Right";
       this.m_numPumpOilPress.Top = 252;
       this.m_numPumpOilPress.VisibleDynamicsValue = true;
-      this.m_numPumpOilPress.Width = 130;
+      this.m_numPumpOilPress.Width = 114;
       // 
       // m_txtPumpChargePress
       // 
@@ -403,16 +403,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtPumpChargePress.FontFamily = "Arial Unicode MS";
       this.m_txtPumpChargePress.FontSizePixels = ((ushort)(15));
       this.m_txtPumpChargePress.Foreground = System.Drawing.Color.FromArgb(((int)(((byte)(8)))), ((int)(((byte)(90)))), ((int)(((byte)(128)))));
-      this.m_txtPumpChargePress.Height = 40;
-      this.m_txtPumpChargePress.Left = 120;
+      this.m_txtPumpChargePress.Height = 56;
+      this.m_txtPumpChargePress.Left = 145;
       this.m_txtPumpChargePress.MultiLine = true;
       this.m_txtPumpChargePress.Name = "m_txtPumpChargePress";
       this.m_txtPumpChargePress.ScreenOwnerName = "Trip_Conditions";
       this.m_txtPumpChargePress.TextHorizontalAlignment = "Left";
       this.m_txtPumpChargePress.TextVerticalAlignment = "Center";
-      this.m_txtPumpChargePress.Top = 312;
+      this.m_txtPumpChargePress.Top = 304;
       this.m_txtPumpChargePress.VisibleDynamicsValue = true;
-      this.m_txtPumpChargePress.Width = 230;
+      this.m_txtPumpChargePress.Width = 200;
       this.m_txtPumpChargePress.WordWrap = true;
       // 
       // m_chkPumpChargePress
@@ -423,7 +423,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_chkPumpChargePress.FontFamily = "Arial Unicode MS";
       this.m_chkPumpChargePress.FontSizePixels = 16;
       this.m_chkPumpChargePress.ForeColor = System.Drawing.Color.Black;
-      this.m_chkPumpChargePress.Location = new System.Drawing.Point(360, 322);
+      this.m_chkPumpChargePress.Location = new System.Drawing.Point(350, 322);
       this.m_chkPumpChargePress.Name = "m_chkPumpChargePress";
       this.m_chkPumpChargePress.Size = new System.Drawing.Size(21, 20);
       this.m_chkPumpChargePress.TabIndex = int.MaxValue;
@@ -438,16 +438,16 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_txtPumpChargePressCondition.FontFamily = "Arial Unicode MS";
       this.m_txtPumpChargePressCondition.FontSizePixels = ((ushort)(15));
       this.m_txtPumpChargePressCondition.Foreground = System.Drawing.Color.Black;
-      this.m_txtPumpChargePressCondition.Height = 40;
-      this.m_txtPumpChargePressCondition.Left = 390;
+      this.m_txtPumpChargePressCondition.Height = 56;
+      this.m_txtPumpChargePressCondition.Left = 376;
       this.m_txtPumpChargePressCondition.MultiLine = true;
       this.m_txtPumpChargePressCondition.Name = "m_txtPumpChargePressCondition";
       this.m_txtPumpChargePressCondition.ScreenOwnerName = "Trip_Conditions";
       this.m_txtPumpChargePressCondition.TextHorizontalAlignment = "Left";
       this.m_txtPumpChargePressCondition.TextVerticalAlignment = "Center";
-      this.m_txtPumpChargePressCondition.Top = 312;
+      this.m_txtPumpChargePressCondition.Top = 304;
       this.m_txtPumpChargePressCondition.VisibleDynamicsValue = true;
-      this.m_txtPumpChargePressCondition.Width = 150;
+      this.m_txtPumpChargePressCondition.Width = 168;
       this.m_txtPumpChargePressCondition.WordWrap = true;
       // 
       // m_numPumpChargePress
@@ -468,7 +468,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_numPumpChargePress.TextHorizontalAlignment = "Right";
       this.m_numPumpChargePress.Top = 316;
       this.m_numPumpChargePress.VisibleDynamicsValue = true;
-      this.m_numPumpChargePress.Width = 130;
+      this.m_numPumpChargePress.Width = 114;
       // 
       // Trip_Conditions
       // 

@@ -14,11 +14,13 @@ namespace JALLAZO_HMI.Tests
         private bool Checked(Form screen, string radioButton) => m_Program.Ui(() => ((System.Windows.Forms.RadioButton)m_Program.Find(screen, radioButton)).Checked);
 
         [Fact]
-        public void HardwareSetupLeadsToEachPartAndEachComesBack()
+        public void MoreLeadsToHardwareSetupWhichLeadsToEachPartAndEachComesBack()
         {
-            Form hub = Show(Globals.Hardware_Setup);
+            Press(Show(Globals.More), "m_Button8");
+            Form hub = m_Program.Ui(() => m_Program.Screens.Current);
+            Assert.IsType<Hardware_Setup>(hub);
             var parts = new System.Collections.Generic.List<string>();
-            foreach (string button in new[] { "m_btnEngine", "m_btnTransmission", "m_btnPump" })
+            foreach (string button in new[] { "m_btnEngine", "m_btnTransmission", "m_btnPump", "m_btnHMI" })
             {
                 Press(hub, button);
                 Form part = m_Program.Ui(() => m_Program.Screens.Current);
@@ -26,7 +28,7 @@ namespace JALLAZO_HMI.Tests
                 Press(part, "m_Text15");
                 Assert.Same(hub, m_Program.Ui(() => m_Program.Screens.Current));
             }
-            Assert.Equal(new[] { "Engine_Hardware", "Transmission_Hardware", "Pump_Hardware_Setup" }, parts);
+            Assert.Equal(new[] { "Engine_Hardware", "Transmission_Hardware", "Pump_Hardware_Setup", "HMI_Setup" }, parts);
         }
 
         [Fact]
