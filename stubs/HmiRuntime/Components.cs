@@ -11,6 +11,7 @@ namespace HmiRuntime
     {
         public virtual void ConnectDataBindings() { }
         protected virtual void ApplyLanguage() { }
+        internal void ReapplyLanguage() => ApplyLanguage();
         public void BeginInit() { }
         public void EndInit() { }
 
@@ -32,7 +33,7 @@ namespace Peldevio.ApplicationFramework.Tools.MultiLanguage
 
         public Type Owner { get; }
 
-        public string GetText(string key, string defaultText) => defaultText;
+        public string GetText(string key, string defaultText) => HmiRuntime.Texts.Get(key, defaultText);
 
         /// <summary>Gives a control's list of texts (key and default in turn): an interval mapper's texts or a list's items.</summary>
         public void ApplyTexts(object control, string property, params string[] keysAndDefaults)
@@ -61,8 +62,16 @@ namespace Peldevio.ApplicationFramework.Common.MultiLanguage
 
 namespace Peldevio.ApplicationFramework.Tools.MultipleLanguage
 {
-    /// <summary>The project's languages. The project ships no translations, so each text is its default.</summary>
-    public class MultipleLanguages : HmiRuntime.RuntimeComponent { }
+    /// <summary>The project's languages: the current one gives each text its translation, where it has one.</summary>
+    public class MultipleLanguages : HmiRuntime.RuntimeComponent
+    {
+        /// <summary>The current language, by name; the texts in the code stand for the first.</summary>
+        public string CurrentLanguage
+        {
+            get { return HmiRuntime.Texts.Language; }
+            set { HmiRuntime.Texts.Switch(value); }
+        }
+    }
 }
 
 namespace Peldevio.ApplicationFramework.Tools.Runtime
@@ -81,4 +90,36 @@ namespace Peldevio.ApplicationFramework.Tools.Connectivity
 {
     /// <summary>The runtime's SNTP time client; the project names no time server, so it sets nothing.</summary>
     public class SntpClientRootComponent : HmiRuntime.RuntimeComponent { }
+}
+
+namespace HmiRuntime
+{
+    using System.IO;
+    using Peldevio.ApplicationFramework.Common.Runtime;
+
+    /// <summary>
+    /// The current language's texts by key, from the file Texts.LANGUAGE.txt beside the program: one key=text a line,
+    /// \n for a line break. A language without the file, or a key without a line, keeps the text in the code.
+    /// </summary>
+    public static class Texts
+    {
+        private static Dictionary<string, string> s_Texts = new Dictionary<string, string>();
+
+        public static string Language { get; private set; } = string.Empty;
+
+        public static string Get(string key, string defaultText) => s_Texts.TryGetValue(key, out string text) ? text : defaultText;
+
+        /// <summary>Takes the language's texts, then gives them to the components and the screens shown.</summary>
+        public static void Switch(string language)
+        {
+            if (language == Language)
+                return;
+            var texts = new Dictionary<string, string>();
+            foreach (KeyValuePair<string, string> line in Settings.ReadPairs(Path.Combine(Settings.BaseDirectory, "Texts." + language + ".txt")))
+                texts[line.Key] = line.Value.Replace("\\n", "\r\n");
+            s_Texts = texts;
+            Language = language;
+            GlobalsBase.ApplyLanguage();
+        }
+    }
 }

@@ -249,6 +249,15 @@ namespace Peldevio.ApplicationFramework.Common.Runtime
             Application.Run(window);
         }
 
+        /// <summary>Gives the components, then the screens shown, the current language's texts; a hidden screen takes them when it is shown.</summary>
+        internal static void ApplyLanguage()
+        {
+            foreach (HmiRuntime.RuntimeComponent component in s_Objects.Values.OfType<HmiRuntime.RuntimeComponent>().ToList())
+                component.ReapplyLanguage();
+            foreach (Peldevio.ApplicationFramework.Controls.Controls.Form screen in s_Objects.Values.OfType<Peldevio.ApplicationFramework.Controls.Controls.Form>().ToList())
+                screen.UpdateLanguage();
+        }
+
         private sealed class NullAuditTrail : IAuditTrailService
         {
             public void LogAction(string objectName, string eventName, string actionName, string target, string parameter) { }

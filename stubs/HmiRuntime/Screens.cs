@@ -47,6 +47,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
     {
         private BrushCF m_Background;
         private bool m_Connected;
+        private string m_Language = HmiRuntime.Texts.Language;
 
         public Form()
         {
@@ -80,6 +81,20 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         protected virtual void ApplyLanguage() { }
         public virtual void ApplyLanguageInitialize() { }
         public virtual void ConnectDataBindings() { }
+
+        /// <summary>
+        /// Gives the screen, while it is shown, the current language's texts where it has not got them yet, and shows its
+        /// values again (texts from the text library follow the language too).
+        /// </summary>
+        internal void UpdateLanguage()
+        {
+            if (m_Language == HmiRuntime.Texts.Language || IsCachedDeactivated)
+                return;
+            m_Language = HmiRuntime.Texts.Language;
+            ApplyLanguage();
+            foreach (DynamicBinding binding in m_DynamicBindings)
+                binding.Push();
+        }
 
         /// <summary>Connects the screen's bindings the first time it is shown.</summary>
         internal void ConnectOnce()
@@ -276,6 +291,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
 
         private void Open(Form screen)
         {
+            screen.UpdateLanguage();
             screen.ConnectOnce();
             ((ScreenAdapter)screen.Adapter).RaiseOpened();
         }

@@ -283,12 +283,11 @@ namespace HmiRuntime
         /// <summary>Gives the tags the values the program kept when it last ran, then keeps each change.</summary>
         public static void Attach(IList<TagBase> tags)
         {
-            if (System.IO.File.Exists(File))
-                foreach (string[] pair in System.IO.File.ReadAllLines(File).Select(l => l.Split(new[] { '=' }, 2)).Where(p => p.Length == 2))
-                {
-                    TagBase tag = tags.FirstOrDefault(t => t.Name == pair[0]);
-                    tag?.Update(tag.Coerce(new VariantValue(pair[1])));
-                }
+            foreach (KeyValuePair<string, string> pair in Settings.ReadPairs(File))
+            {
+                TagBase tag = tags.FirstOrDefault(t => t.Name == pair.Key);
+                tag?.Update(tag.Coerce(new VariantValue(pair.Value)));
+            }
             foreach (TagBase tag in tags)
                 tag.ValueChange += (s, e) => Save(tags);
         }

@@ -2,6 +2,7 @@ using System.Drawing;
 using Peldevio.ApplicationFramework.Controls.Controls;
 using Peldevio.ApplicationFramework.Generated;
 using Peldevio.ApplicationFramework.Interfaces;
+using Peldevio.ApplicationFramework.Tools.MessageLibrary;
 using Xunit;
 
 namespace JALLAZO_HMI.Tests
@@ -21,16 +22,27 @@ namespace JALLAZO_HMI.Tests
         }
 
         [Fact]
-        public void ALanguageButtonSetsTheLanguageAndTheFontSizesOfItsControls()
+        public void ALanguageButtonSetsTheLanguageItsTextsAndTheFontSizesOfItsControls()
         {
             Form calibration = Show(() => Globals.Trans_Oil_Pressure);
             var label = (Label)m_Program.Find(calibration, "m_lblSave");
             Form languages = Show(() => Globals.Languages);
+            System.Windows.Forms.Control title = m_Program.Find(languages, "m_Text5"), logOut = m_Program.Find(languages, "m_btnLogOut");
             m_Program.Press(m_Program.Find(languages, "m_btnRussia"));
             Assert.Equal(1, m_Program.Ui(() => (int)Globals.Tags.Lang_CurrentIndex.Value));
+            Assert.Equal(new[] { "ВЫБОР ЯЗЫКА", "ВЫХОД" }, m_Program.Ui(() => new[] { title.Text, logOut.Text }));
+            Assert.Equal(new[] { "Не выбрано", "Allison 9800" }, m_Program.Ui(() => new[] { MessageLibrary.Current.GetText("Engines", 0), MessageLibrary.Current.GetText("Transmissions", 1) }));
+            Show(() => Globals.Trans_Oil_Pressure);
+            Assert.Equal("Сохранить", m_Program.Ui(() => label.Text));
             Assert.Equal(14, m_Program.Ui(() => label.FontSizePixels));
+
+            Show(() => Globals.Languages);
             m_Program.Press(m_Program.Find(languages, "m_btnUS"));
             Assert.Equal(0, m_Program.Ui(() => (int)Globals.Tags.Lang_CurrentIndex.Value));
+            Assert.Equal(new[] { "SELECT LANGUAGE", "LOGOUT" }, m_Program.Ui(() => new[] { title.Text, logOut.Text }));
+            Assert.Equal("None selected", m_Program.Ui(() => MessageLibrary.Current.GetText("Engines", 0)));
+            Show(() => Globals.Trans_Oil_Pressure);
+            Assert.Equal("Save", m_Program.Ui(() => label.Text));
             Assert.Equal(17, m_Program.Ui(() => label.FontSizePixels));
         }
 
