@@ -132,7 +132,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text7.Bold = true;
             m_Text7.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_0")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf1 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text7.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf1 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text7.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf1.MessageLibraryGroupName = "TemperatureGroup";
             messagelibrarydynamicsconvertercf1.MessageLibraryGroupResolver = messagelibrarygroupresolver1;
             m_Text7.EnabledDynamicsValue = true;
@@ -152,7 +152,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text8.Bold = true;
             m_Text8.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_1")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf2 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text8.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf2 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text8.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf2.MessageLibraryGroupName = "TemperatureGroup";
             messagelibrarydynamicsconvertercf2.MessageLibraryGroupResolver = messagelibrarygroupresolver2;
             m_Text8.EnabledDynamicsValue = true;
@@ -174,7 +174,7 @@ namespace Peldevio.ApplicationFramework.Generated
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_2")
             , new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF(PeldevioFontSizeDynamicsSymbols.ConverterEnumLinearSymbol.LinearSymbol)
             , new Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF(PeldevioFontSizeDynamicsSymbols.ConverterEnumLinearSymbol.LinearSymbol, "891659075b6945a1b5125046d52372a2", "18810fc2fe27d930a025a2275d70939e")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf3 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text9.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf3 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text9.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf3.MessageLibraryGroupName = "PressureGroupPsiVeryShort";
             messagelibrarydynamicsconvertercf3.MessageLibraryGroupResolver = messagelibrarygroupresolver3;
             this.linearconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.LinearConverterCF)(m_Text9.DynamicsCollection[1]);
@@ -204,7 +204,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text10.Bold = true;
             m_Text10.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_3")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf4 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text10.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf4 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text10.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf4.MessageLibraryGroupName = "PressureGroupPsiVeryShort";
             messagelibrarydynamicsconvertercf4.MessageLibraryGroupResolver = messagelibrarygroupresolver4;
             m_Text10.EnabledDynamicsValue = true;
@@ -276,7 +276,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text11.Bold = true;
             m_Text11.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_4")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf5 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text11.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf5 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text11.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf5.MessageLibraryGroupName = "TemperatureGroup";
             messagelibrarydynamicsconvertercf5.MessageLibraryGroupResolver = messagelibrarygroupresolver5;
             m_Text11.EnabledDynamicsValue = true;
@@ -296,7 +296,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text12.Bold = true;
             m_Text12.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_5")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf6 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text12.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf6 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text12.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf6.MessageLibraryGroupName = "PressureGroupPsiVeryShort";
             messagelibrarydynamicsconvertercf6.MessageLibraryGroupResolver = messagelibrarygroupresolver6;
             m_Text12.EnabledDynamicsValue = true;
@@ -420,7 +420,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text13.Bold = true;
             m_Text13.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_6")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf7 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text13.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf7 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text13.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf7.MessageLibraryGroupName = "TemperatureGroup";
             messagelibrarydynamicsconvertercf7.MessageLibraryGroupResolver = messagelibrarygroupresolver7;
             m_Text13.EnabledDynamicsValue = true;
@@ -440,7 +440,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text14.Bold = true;
             m_Text14.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_7")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf8 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text14.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf8 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text14.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf8.MessageLibraryGroupName = "PressureGroupPsiVeryShort";
             messagelibrarydynamicsconvertercf8.MessageLibraryGroupResolver = messagelibrarygroupresolver8;
             m_Text14.EnabledDynamicsValue = true;
@@ -460,7 +460,7 @@ namespace Peldevio.ApplicationFramework.Generated
             m_Text15.Bold = true;
             m_Text15.DynamicsCollection.AddRange(new Peldevio.ApplicationFramework.Common.Dynamics.IExpression[] {
             new Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF("DynamicsStaticProperties_8")});
-            Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF messagelibrarydynamicsconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text15.DynamicsCollection[0]);
+            this.messagelibrarydynamicsconvertercf9 = (Peldevio.ApplicationFramework.Common.Dynamics.MessageLibraryDynamicsConverterCF)(m_Text15.DynamicsCollection[0]);
             messagelibrarydynamicsconvertercf9.MessageLibraryGroupName = "PressureGroupPsiVeryShort";
             messagelibrarydynamicsconvertercf9.MessageLibraryGroupResolver = messagelibrarygroupresolver9;
             m_Text15.EnabledDynamicsValue = true;

@@ -81,8 +81,11 @@ namespace JALLAZO_HMI.Tests
             Assert.Equal(1, m_Program.Ui(() => (int)Globals.Tags.Units_Imperial_or_Metric.Value));
             Form overPressure = Show(() => Globals.Over_Pressure);
             Assert.EndsWith(" kPa", m_Program.Ui(() => ((AnalogNumeric)overPressure.Controls["m_numSetpoint"]).FormattedValue));
+            System.Windows.Forms.Control barUnit = m_Program.Find(overPressure, "m_Text9");
+            Assert.Equal(" kPa", m_Program.Ui(() => barUnit.Text));
             m_Program.Ui(() => choice.SelectedIndex = 0);
             Assert.Equal(0, m_Program.Ui(() => (int)Globals.Tags.Units_Imperial_or_Metric.Value));
+            Assert.Equal(" psi", m_Program.Ui(() => barUnit.Text));
         }
     }
 }
