@@ -374,7 +374,7 @@ namespace Peldevio.ApplicationFramework.Generated {
       this.m_btnTransmission.Text = resources.GetText("Hardware_Setup.btnTransmission.Text", "Transmission");
       this.m_btnPump.Text = resources.GetText("Hardware_Setup.btnPump.Text", "Pump");
       this.m_btnHMI.Text = resources.GetText("Hardware_Setup.btnHMI.Text", "HMI");
-      this.m_Text3.Text = resources.GetText("Hardware_Setup.Text3.Text", "SELECT ENGINE, TRANSMISSION OR PUMP");
+      this.m_Text3.Text = resources.GetText("Hardware_Setup.Text3.Text", "SELECT ENGINE, TRANSMISSION, PUMP, HMI");
       MultiLanguageCFExtension.ApplyResourcesOnForm(this);
     }
 

@@ -273,12 +273,16 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
             Bounds = new Rectangle(left, bounds.Top, bounds.Width + wider, bounds.Height + higher);
         }
 
+        /// <summary>Where the text goes inside the control.</summary>
+        protected virtual Rectangle TextArea => ClientRectangle;
+
         protected override void PaintContent(Graphics g)
         {
-            Rectangle area = ClientRectangle;
+            Rectangle area = ClientRectangle, text = TextArea;
             FillArea(g, Fill, area);
             Outline(g, BorderBrush, BorderThickness?.Left ?? 0, area);
-            DrawText(g, DisplayText, Foreground, area, WordWrap || MultiLine);
+            if (text.Width > 0 && text.Height > 0)
+                DrawText(g, DisplayText, Foreground, text, WordWrap || MultiLine);
         }
     }
 
@@ -347,6 +351,10 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public double TextHeight { get; set; }
         public double TextWidth { get; set; }
         public VariantValue TextValue { get; set; }
+
+        /// <summary>The text lies inside the text margin; a margin that leaves no room shows no text.</summary>
+        protected override Rectangle TextArea => TextMargin == null ? ClientRectangle : Rectangle.FromLTRB((int)TextMargin.Left, (int)TextMargin.Top,
+            ClientSize.Width - (int)TextMargin.Right, ClientSize.Height - (int)TextMargin.Bottom);
 
         protected override void OnMouseDown(MouseEventArgs e) { m_Pressed = true; Invalidate(); base.OnMouseDown(e); }
         protected override void OnMouseUp(MouseEventArgs e) { m_Pressed = false; Invalidate(); base.OnMouseUp(e); }
