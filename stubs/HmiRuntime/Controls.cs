@@ -353,8 +353,7 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         public VariantValue TextValue { get; set; }
 
         /// <summary>The text lies inside the text margin; a margin that leaves no room shows no text.</summary>
-        protected override Rectangle TextArea => TextMargin == null ? ClientRectangle : Rectangle.FromLTRB((int)TextMargin.Left, (int)TextMargin.Top,
-            ClientSize.Width - (int)TextMargin.Right, ClientSize.Height - (int)TextMargin.Bottom);
+        protected override Rectangle TextArea => TextMargin == null ? ClientRectangle : TextMargin.Inside(ClientSize);
 
         protected override void OnMouseDown(MouseEventArgs e) { m_Pressed = true; Invalidate(); base.OnMouseDown(e); }
         protected override void OnMouseUp(MouseEventArgs e) { m_Pressed = false; Invalidate(); base.OnMouseUp(e); }
@@ -616,16 +615,13 @@ namespace Peldevio.ApplicationFramework.Controls.Controls
         {
             get
             {
-                ThicknessCF m = IndicatorMargin ?? new ThicknessCF();
-                Rectangle bar = Rectangle.FromLTRB((int)Safe(m.Left), (int)Safe(m.Top), ClientSize.Width - (int)Safe(m.Right), ClientSize.Height - (int)Safe(m.Bottom));
+                Rectangle bar = (IndicatorMargin ?? new ThicknessCF()).Inside(ClientSize);
                 if (Orientation == OrientationCF.Horizontal)
                     return new Rectangle(bar.X, bar.Y, (int)(bar.Width * Fraction), bar.Height);
                 int h = (int)(bar.Height * Fraction);
                 return new Rectangle(bar.X, bar.Bottom - h, bar.Width, h);
             }
         }
-
-        private static double Safe(double d) => double.IsNaN(d) ? 0 : d;
 
         protected override void PaintContent(Graphics g)
         {

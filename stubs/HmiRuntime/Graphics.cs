@@ -84,6 +84,12 @@ namespace Peldevio.ApplicationFramework.Common.Graphics.Logic
         public double Top { get; set; }
         public double Right { get; set; }
         public double Bottom { get; set; }
+
+        /// <summary>The part of an area of this size that lies inside these margins (an unset margin counts as none).</summary>
+        internal Rectangle Inside(Size size) =>
+            Rectangle.FromLTRB((int)Safe(Left), (int)Safe(Top), size.Width - (int)Safe(Right), size.Height - (int)Safe(Bottom));
+
+        private static double Safe(double d) => double.IsNaN(d) ? 0 : d;
     }
 
     /// <summary>A control's outline width; None is no outline.</summary>
