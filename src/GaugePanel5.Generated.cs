@@ -301,7 +301,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			brushcfinterval10.End = 200.0;
 			brushcfinterval10.Start = -1000.0;
 			brushcfinterval10.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
-			brushcfinterval11.End = 1411.0;
+			brushcfinterval11.End = 10000.0;
 			brushcfinterval11.Start = 201.0;
 			brushcfinterval11.Value = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.FromArgb(237, 28, 36), System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
 			this.brushdynamicsconvertercf5.BrushIntervalMapper.DefaultValue = new Peldevio.ApplicationFramework.Common.Graphics.Logic.BrushCF(System.Drawing.Color.White, System.Drawing.Color.Empty, Peldevio.ApplicationFramework.Interfaces.FillDirection.Center);
