@@ -645,13 +645,13 @@ this.Adapter.Opened += new global::System.EventHandler(this.Screen1_Opened);
         {
             Globals.Logo_Screen.Show();
 
-            string sysidle = "systemidle";
+            string sysidle = "systemidle\0";
             return CESetSystemPowerState(sysidle.ToCharArray(), 0, 0);
         }
 
         public static uint ActivateNormalPowerState()
         {
-            string sys = "on";
+            string sys = "on\0";
             return CESetSystemPowerState(sys.ToCharArray(), 0, 0);
         }
 

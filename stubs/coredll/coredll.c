@@ -21,7 +21,7 @@ uint32_t GetSystemPowerState(char *buffer, uint32_t length, uint32_t *flags)
     return 0;
 }
 
-/* Takes the new state's name: ANSI and ended by a zero, as Mono marshals the caller's string or char[]. */
+/* Takes the new state's name: ANSI and ended by a zero, as the program passes it. */
 uint32_t SetSystemPowerState(const char *name, uint32_t flags, uint32_t options)
 {
     if (name == NULL)
