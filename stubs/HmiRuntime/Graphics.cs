@@ -12,7 +12,7 @@ namespace Peldevio.ApplicationFramework.Interfaces
         Solid = 0, None = 0, NONE = 0, Normal = 0,
         LeftToRight = 1, Horizontal = 1, LeftRight = 1, ToRight = 1, FromLeft = 1, Right = 1,
         Center = 1, Radial = 1, RadialCenter = 1, RightCenterLeftCenter = 1,
-        TopToBottom = 2, Vertical = 2, vertical = 2, TopBottom = 2, TopDown = 2, ToBottom = 2, FromTop = 2, Down = 2,
+        TopToBottom = 2, Vertical = 2, TopBottom = 2, TopDown = 2, ToBottom = 2, FromTop = 2, Down = 2,
         TopToDown = 2, TopToDownGradient = 2, VerticalFromTop = 2, VerticalCylinder = 2,
         ForwardDiagonal = 3, FORWARD_DIAGONAL = 3, Diagonal = 3, DiagonalDown = 3, DiagonalRight = 3, TopLeftToBottomRight = 3,
         FromTopLeftToBottomRight = 3, NorthWestToSouthEast = 3, ToLowerRight = 3, BottomRight = 3, Southeast = 3, InnerBottomRight = 3,
