@@ -772,6 +772,8 @@ namespace Peldevio.ApplicationFramework.Generated
             ApplyLanguageInternal();
 
             base.ApplyLanguage();
+            DisplayOilLevelText();
+            DisplayOilLifeRemaining();
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -886,6 +888,7 @@ namespace Peldevio.ApplicationFramework.Generated
             if (oilLevel > 250 || Globals.Tags.TransmissionOilLevelMeasurementStatus.Value != 0)
             {
                 OilLevelText.Text = "Not available";
+                Globals.Tags.TransmissionOilLevelPerfect.Value = 0;
                 return;
             }
             float OilLevelQuarts = oilLevel * 0.5f - 62.5f;
@@ -895,7 +898,7 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 if (OilLevelGallons <= 0)
                 {
-                    this.OilLevelText.Text = OilLevelGallons.ToString("F1") + " gallons underfilled";
+                    this.OilLevelText.Text = Math.Abs(OilLevelGallons).ToString("F1") + " gallons underfilled";
                 }
                 else
                 {
@@ -906,7 +909,7 @@ namespace Peldevio.ApplicationFramework.Generated
             {
                 if (OilLevelQuarts <= 0)
                 {
-                    this.OilLevelText.Text = OilLevelQuarts.ToString("F1") + " liters underfilled";
+                    this.OilLevelText.Text = Math.Abs(OilLevelQuarts).ToString("F1") + " liters underfilled";
                 }
                 else
                 {

@@ -65,7 +65,7 @@ namespace JALLAZO_HMI.Tests
         [InlineData(0, 131, 0, "0.8 gallons overfilled", 0)]
         [InlineData(0, 125, 0, "0.0 gallons underfilled", 1)]
         [InlineData(1, 140, 0, "7.5 liters overfilled", 0)]
-        [InlineData(1, 119, 0, "-3.0 liters underfilled", 0)]
+        [InlineData(1, 119, 0, "3.0 liters underfilled", 0)]
         [InlineData(0, 251, 0, "Not available", null)]
         [InlineData(0, 131, 2, "Not available", null)]
         public void TransmissionDiagnostics2ShowsTheOilLevelInTheUnits(int units, int level, int status, string text, int? perfect)
@@ -78,6 +78,18 @@ namespace JALLAZO_HMI.Tests
             if (perfect != null)
                 Assert.Equal(perfect, m_Program.Ui(() => (int)Globals.Tags.TransmissionOilLevelPerfect.Value));
             m_Program.Ui(() => Globals.Tags.Units_Imperial_or_Metric.Value = 0);
+        }
+
+        [Fact]
+        public void TransmissionDiagnostics2HidesPerfectOnceTheOilLevelIsNotAvailable()
+        {
+            m_Program.SetRegisters(Register(Globals.Tags.TransmissionOilLevelMeasurementStatus, 0), Register(Globals.Tags.TransmissionOilLevel, 125));
+            Form screen = Show(Globals.TransmissionDiagnostics2);
+            var perfect = m_Program.Find(screen, "m_Text3");
+            Assert.True(m_Program.Ui(() => perfect.Visible));
+            m_Program.SetRegisters(Register(Globals.Tags.TransmissionOilLevel, 251));
+            Assert.Equal("Not available", Text(screen, "m_OilLevelText"));
+            Assert.False(m_Program.Ui(() => perfect.Visible));
         }
     }
 }
