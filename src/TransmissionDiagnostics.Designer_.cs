@@ -541,6 +541,7 @@ namespace Peldevio.ApplicationFramework.Generated
 
             ApplyLanguageInternal();
             base.ApplyLanguage();
+            DisplayOilLifeRemaining();
         }
 
         /// <summary>

@@ -57,6 +57,10 @@ namespace JALLAZO_HMI.Tests
             m_Program.SetRegisters(Register(Globals.Tags.TransmissionOilLifeRemaining, 125));
             Form screen = Show(screenName);
             Assert.Equal("125.0% oil life remaining", Text(screen, "m_OilLifeText"));
+            // A language switch re-applies the screen's texts; the computed one stays.
+            m_Program.Ui(() => Globals.Tags.Lang_CurrentIndex.Value = 1);
+            Assert.Equal("125.0% oil life remaining", Text(screen, "m_OilLifeText"));
+            m_Program.Ui(() => Globals.Tags.Lang_CurrentIndex.Value = 0);
             m_Program.SetRegisters(Register(Globals.Tags.TransmissionOilLifeRemaining, 126));
             Assert.Equal("Oil life remaining not available", Text(screen, "m_OilLifeText"));
         }
