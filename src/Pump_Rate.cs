@@ -704,11 +704,11 @@ namespace Peldevio.ApplicationFramework.Generated
 
 		private void btnAuto_Click(object sender, global::System.EventArgs e)
 		{
-			float averageCounts, currHertz;
-			averageCounts = (float)Globals.Tags.PumpRpm_CurrentValue.Value;
+			float currRpm, currHertz;
+			currRpm = (float)Globals.Tags.PumpRpm_CurrentValue.Value;
 			currHertz = (float)Globals.Tags.PumpRpm_CurrentHertz_Hidden.Value;
-			if (averageCounts != 0)
-				Globals.Tags.PumpRpm_KFactor.SetAnalog((float)(currHertz * 60 / averageCounts));
+			if (currRpm != 0)
+				Globals.Tags.PumpRpm_KFactor.SetAnalog(currHertz * 60 / currRpm);
 		}
 	}
 }
