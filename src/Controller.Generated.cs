@@ -86,7 +86,7 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <exclude/>
         private void SystemTagCommunicationErrors_ValueChange(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            if ( SystemTagCommunicationErrors.Value != (VariantValue) 0)
+            if ( SystemTagCommunicationErrors.Value != 0)
             {
                 ComErrorCounter.Value++;
             }
@@ -102,18 +102,18 @@ namespace Peldevio.ApplicationFramework.Generated
             if (this.SystemTagCurrentUser.Value == (VariantValue) "")
             {
                 // User Logged OFF
-                Globals.Tags.Global_UserLoggedIn.Value = (VariantValue)false;
-                Globals.Tags.Global_SupervisorLoggedIn.Value = (VariantValue)false;
+                Globals.Tags.Global_UserLoggedIn.Value = false;
+                Globals.Tags.Global_SupervisorLoggedIn.Value = false;
             }
             else if (GetUserGroups((string)Globals.Tags.SystemTagCurrentUser.Value).Contains("Supervisors") || GetUserGroups((string)Globals.Tags.SystemTagCurrentUser.Value).Contains("Administrators"))
             {
-                Globals.Tags.Global_SupervisorLoggedIn.Value = (VariantValue)true;
-                Globals.Tags.Global_UserLoggedIn.Value = (VariantValue)true;
+                Globals.Tags.Global_SupervisorLoggedIn.Value = true;
+                Globals.Tags.Global_UserLoggedIn.Value = true;
             }
             else
             {
-                Globals.Tags.Global_UserLoggedIn.Value = (VariantValue)true;
-                Globals.Tags.Global_SupervisorLoggedIn.Value = (VariantValue)false;
+                Globals.Tags.Global_UserLoggedIn.Value = true;
+                Globals.Tags.Global_SupervisorLoggedIn.Value = false;
             }
         }
 
@@ -149,24 +149,24 @@ namespace Peldevio.ApplicationFramework.Generated
         {
             if (Globals.Tags.CurrentGear.Value != Globals.Tags.GearRequest.Value)
             {
-                Globals.Tags.GearRequestBlinking.Value = (VariantValue)1;
+                Globals.Tags.GearRequestBlinking.Value = 1;
             }
             else
             {
-                Globals.Tags.GearRequestBlinking.Value = (VariantValue)0;
+                Globals.Tags.GearRequestBlinking.Value = 0;
             }
         }
 
         /// <exclude/>
         private void CMD_DischargePressureCalibration_ValueOff(object sender, EventArgs e)
         {
-            Globals.Tags.ButtonPress.SetAnalog((VariantValue)11);
+            Globals.Tags.ButtonPress.SetAnalog(11);
         }
 
         /// <exclude/>
         private void CMD_DischargePressureCalibration_ValueOn(object sender, EventArgs e)
         {
-            Globals.Tags.ButtonPress.SetAnalog((VariantValue)10);
+            Globals.Tags.ButtonPress.SetAnalog(10);
         }
 
         /// <exclude/>
@@ -184,12 +184,12 @@ namespace Peldevio.ApplicationFramework.Generated
         /// <exclude/>
         private void LocalControlMode_ValueChange(object sender, Peldevio.ApplicationFramework.Interfaces.Events.ValueChangedEventArgs e)
         {
-            if (Globals.Tags.LocalControlMode.Value == (VariantValue)1)
+            if (Globals.Tags.LocalControlMode.Value == 1)
             {
                 // Open Main Screen
                 Globals.Main_Screen.Show();
             }
-            else if ((bool)(Globals.Tags.Units_Imperial_or_Metric.Value > (VariantValue)0))
+            else if (Globals.Tags.Units_Imperial_or_Metric.Value > 0)
             {
                 // Open Gauge Panel Metric
                 Globals.GaugePanel4_Metric.Show();

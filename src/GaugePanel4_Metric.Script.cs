@@ -8,7 +8,7 @@ namespace Peldevio.ApplicationFramework.Generated
         private void GaugePanel4_Opened(object sender, global::System.EventArgs e)
         {
             
-            Globals.Tags.LastScreen.Value = ((global::Peldevio.ApplicationFramework.Interfaces.VariantValue)(0));
+            Globals.Tags.LastScreen.Value = 0;
         }
     }
 }

@@ -788,7 +788,7 @@ namespace Peldevio.ApplicationFramework.Generated
         
         private void Pump_Characteristics_Opened(object sender, global::System.EventArgs e)
         {
-            Globals.Tags.Global_CurrentScreen.Value = ((global::Peldevio.ApplicationFramework.Interfaces.VariantValue)(6));
+            Globals.Tags.Global_CurrentScreen.Value = 6;
         }
     }
 }

@@ -1036,11 +1036,11 @@ namespace Peldevio.ApplicationFramework.Generated {
         }
         
         private void btnSave_Click(object sender, System.EventArgs e) {
-            Globals.Tags.ButtonPress.SetAnalog((Peldevio.ApplicationFramework.Interfaces.VariantValue)(5));
+            Globals.Tags.ButtonPress.SetAnalog(5);
         }
         
         private void lblSave_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
-            Globals.Tags.ButtonPress.SetAnalog((Peldevio.ApplicationFramework.Interfaces.VariantValue)(5));
+            Globals.Tags.ButtonPress.SetAnalog(5);
         }
         
         private void btnGetMinScale_Click(object sender, System.EventArgs e) {
