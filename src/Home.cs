@@ -244,8 +244,7 @@ controls.service@support.example
                     switch (Environment.OSVersion.Platform)
                     {   
                         case PlatformID.WinCE:
-                            bool exists = System.IO.File.Exists(path);
-                            if (exists)
+                            if (System.IO.File.Exists(path))
                             {
                                 Globals.Logo_Screen.Show();
                             }

@@ -555,7 +555,6 @@ this.Adapter.Opened += new global::System.EventHandler(this.Screen1_Opened);
 
         private void TimerEvent(object sender, System.EventArgs myEventArgs)
         {
-            System.Windows.Forms.Timer time = (System.Windows.Forms.Timer) sender;
             threeSecondTicks++;
 
             if (firstTime2)

@@ -313,22 +313,18 @@ namespace Peldevio.ApplicationFramework.Generated
 
         public static void CalculatePercentThrottle()
         {
-            double result = ((double)(Globals.Tags.RpmRequest.Value) - 600) / 14;
-            Globals.Tags.PercentThrottle.Value = (float)result;
+            Globals.Tags.PercentThrottle.Value = (float)(((double)Globals.Tags.RpmRequest.Value - 600) / 14);
         }
 
         public static void CalculateHydraulicHP()
         {
-            double result;
             if (Globals.Tags.Units_Imperial_or_Metric.Value == 0)
             {
-                result = ((((double)Globals.Tags.DischargePressure.Value * (double)Globals.Tags.DischargeRate.Value)) * 0.024500139);
-                Globals.Tags.HydraulicHorsepower.Value = (float)result;
+                Globals.Tags.HydraulicHorsepower.Value = (float)((double)Globals.Tags.DischargePressure.Value * (double)Globals.Tags.DischargeRate.Value * 0.024500139);
             }
             else
             {
-                result = ((((double)Globals.Tags.DischargePressure.Value * (double)Globals.Tags.DischargeRate.Value)) * 0.01666676);
-                Globals.Tags.HydraulicHorsepower.Value = (float)result;
+                Globals.Tags.HydraulicHorsepower.Value = (float)((double)Globals.Tags.DischargePressure.Value * (double)Globals.Tags.DischargeRate.Value * 0.01666676);
             }
 
         }

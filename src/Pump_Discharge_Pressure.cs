@@ -257,8 +257,7 @@ namespace Peldevio.ApplicationFramework.Generated
 			btnGetFullScale.Click += new System.EventHandler(btnGetFullScale_Click);
 			btnGetMinScale.Click += new System.EventHandler(btnGetMinScale_Click);
 			btnSave.Click += new System.EventHandler(btnSave_Click);
-			Peldevio.ApplicationFramework.Controls.Script.ControlCFAdapter lblSaveAdapter = (Peldevio.ApplicationFramework.Controls.Script.ControlCFAdapter)lblSave;
-			lblSaveAdapter.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblSave_MouseUp);
+			lblSave.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lblSave_MouseUp);
 			m_Picture1.MouseUp += new System.EventHandler(this.m_Picture1_Action_MouseUp);
 			m_Text15.MouseUp += new System.EventHandler(this.m_Text15_Action_MouseUp);
 			ApplyLanguageInitialize();
